@@ -1,0 +1,64 @@
+using System.Management.Automation;
+using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
+using GaldaLor.PowerShell.TO;
+
+namespace Galdalor.Elleria.PowerShell
+{
+    /// <summary>
+    /// Lists snapshot images on a storage system, or fetches one when Id is given.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Get, "NeSnapshotImages")]
+    public class GetSnapshotImagesCmdlet : ArrayCmdletBase
+    {
+        private string systemId;
+        
+        
+        [Parameter(Mandatory = true)]
+        public string SystemId
+        {
+            get { return systemId; }
+            set { systemId = value; }
+        }
+        private string id;
+        
+        
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get { return id; }
+            set { id = value; }
+        }
+        
+        protected override void ProcessRecord()
+        {
+            mode = "both";
+            string functionName = "Get-NeSnapshotImages";
+            Dictionary<int, string> ResponeValueMeanings = new Dictionary<int, string>
+            #region ResponeValueMeaning
+            {
+            { 200, "successful operation" }, 
+            { 404, "StorageDevice not found" }, 
+            { 424, "StorageDevice offline" }
+            };
+            #endregion
+            string results = "";
+            // With an Id the reply is one image, read as a single object; the early return skips
+            // the list request.
+            if (SystemId != null && Id != null)
+            {
+                results = ExecuteApi(functionName, $"v2/storage-systems/{SystemId}/snapshot-images/{Id}", "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
+                this.WriteResponse<Snapshot>(results);
+                return;
+            }
+
+            // Without Id every image on the system is fetched and read as a list.
+            if (SystemId != null)
+            {
+                results = ExecuteApi(functionName, $"v2/storage-systems/{SystemId}/snapshot-images", "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
+                this.WriteResponse<List<Snapshot>>(results);
+            }
+
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Management.Automation;
+using Galdalor.Santricity.Json;
+using GaldaLor.PowerShell.TO;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+
+
+
+namespace Galdalor.Santricity.PowerShell
+{
+    [Cmdlet(VerbsCommon.Get, "NeLocalUsersInfo")]
+    public class GetLocalUsersInfoCmdlet : ArrayCmdletBase
+    {
+        #region Response Meanings
+        /// <summary>
+        /// These status meanings go to the web service, for example to describe a 424 as an offline
+        /// device.
+        /// </summary>
+        static readonly Dictionary<int,string> ResponeValueMeanings = new Dictionary<int,string>
+        {
+            {200, "successful operation"},
+            {404, "StorageDevice not found"},
+            {424, "StorageDevice offline"}
+        };
+        #endregion
+
+        #region CmdletParameters
+
+        private string systemId;
+        [Parameter(Mandatory = true)]
+        public string SystemId
+        {
+            get { return systemId; }
+            set { systemId = value; }
+        }
+
+        #endregion
+
+        protected override void ProcessRecord()
+        {
+            // "embedded" stops the cmdlet with an error when the credential points to a proxy.
+            mode = "embedded";
+            var cmdletName = "Get-" + ESeriesPrefix + "LocalUsersInfo";
+            string response = "";
+            // SystemId is put into the path unencoded. The reply is a single info object, not a
+            // list.
+            response = ExecuteApi(cmdletName, "v2/storage-systems/" + this.SystemId + "/local-users/info", "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
+            JsonSerializerSettings serializations = null;
+            this.WriteResponse<EmbeddedLocalUserInfoResponse>(response, serializations);
+            
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Runtime.Serialization;
+using GaldaLor.PowerShell.TO.Utility;
+using GaldaLor.PowerShell.TO.Attribute;
+namespace GaldaLor.PowerShell.TO 
+{ 
+	/// <summary>
+	/// With no members, this contract always serializes as an empty element and prints just its two
+	/// brace lines.
+	/// </summary>
+	[DataContract]
+	public class Serializable 
+	 {
+
+		public Serializable() {}
+
+		/// <summary>
+		/// Returns the string presentation of the object
+		/// </summary>
+		/// <returns>String presentation of the object</returns>
+		public override string ToString() {
+			var sb = new StringBuilder();
+			sb.Append("class Serializable {\n");
+			sb.Append("}\n");
+			return sb.ToString();
+		}
+
+
+	}
+}

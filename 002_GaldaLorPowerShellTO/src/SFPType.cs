@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using GaldaLor.PowerShell.TO.Utility;
-using GaldaLor.PowerShell.TO.Attribute;
 namespace GaldaLor.PowerShell.TO 
 { 
 	/// <summary>

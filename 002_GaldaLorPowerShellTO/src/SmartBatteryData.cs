@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
-using GaldaLor.PowerShell.TO.Utility;
-using GaldaLor.PowerShell.TO.Attribute;
 namespace GaldaLor.PowerShell.TO 
 { 
 	/// <summary>

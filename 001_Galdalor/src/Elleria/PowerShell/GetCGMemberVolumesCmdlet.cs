@@ -2,6 +2,7 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
 using GaldaLor.PowerShell.TO;
+using Galdalor.Santricity.PowerShell;
 
 namespace Galdalor.Elleria.PowerShell
 {

@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 using System.Text.RegularExpressions;
 using GaldaLor.PowerShell.TO;
 using Galdalor.Elleria.PowerShell;
-using GaldaLor.Exceptions;
+using Galdalor.Santricity.PowerShell;
 
 namespace Galdalor.Elleria.PowerShell
 {

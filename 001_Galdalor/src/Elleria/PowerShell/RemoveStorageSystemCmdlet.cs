@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Net.Http;
 using GaldaLor.PowerShell.TO;
+using Galdalor.Santricity.PowerShell;
 
 namespace Galdalor.Elleria.PowerShell
 {

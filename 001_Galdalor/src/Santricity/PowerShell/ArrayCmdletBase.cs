@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Management.Automation;
 using System.Security;
 using System.Text.RegularExpressions;
-using DataONTAP.PowerShell.SDK.Host.Credential;
 using Galdalor.PowerShell.Credential;
 using Galdalor.PowerShell.EventLogger;
 using Galdalor.Santricity.Json;
@@ -281,13 +280,13 @@ namespace Galdalor.Santricity.PowerShell
         }
 
         protected string ExecuteApi(string cmdletName, string path, string method,
-          string contentType, string acceptType, string mode, string json, IDictionary<int, string> responseMeanings)
+          string contentType, string accept, string operationMode, string body, IDictionary<int, string> responseValueMeanings)
         {
             // Order matters here. Login must come first so ws.Proxy is known, then the mode check,
             // then the verbose and debug trace.
             WebService ws = LoginWithCredential();
-            CheckValidityOfRequest(ws, mode, path);
-            DebugOutput(ws, path, method, json, cmdletName);
+            CheckValidityOfRequest(ws, operationMode, path);
+            DebugOutput(ws, path, method, body, cmdletName);
             string response;
 
             // Only GET, POST and DELETE are handled. Any other verb returns null without sending a
@@ -297,7 +296,7 @@ namespace Galdalor.Santricity.PowerShell
                 case "GET":
                     try
                     {
-                        response = ws.Get(path, contentType, acceptType, responseMeanings);
+                        response = ws.Get(path, contentType, accept, responseValueMeanings);
                     }
                     catch (GaldaLorPowerShellException NPSE)
                     {
@@ -313,13 +312,13 @@ namespace Galdalor.Santricity.PowerShell
                 case "POST":
                     try
                     {
-                        response = ws.Post(path, contentType, acceptType, json, responseMeanings);
+                        response = ws.Post(path, contentType, accept, body, responseValueMeanings);
                     }
                     catch (GaldaLorPowerShellException npse)
                     {
                         ProcessExceptionTerminating(npse, "URL: " + path,
                             "Check url, authentication details, and connection to HTTP server.",
-                            npse.getErrorCategory(), json);
+                            npse.getErrorCategory(), body);
                         response = null;
                     }
 
@@ -330,7 +329,7 @@ namespace Galdalor.Santricity.PowerShell
                     {
                         // DELETE has no body to return, so callers always receive null, even on
                         // success.
-                        ws.Delete(path, responseMeanings);
+                        ws.Delete(path, responseValueMeanings);
                     }
                     catch (GaldaLorPowerShellException npse)
                     {
@@ -346,6 +345,28 @@ namespace Galdalor.Santricity.PowerShell
             }
 
             return response;
+        }
+
+        /// <summary>
+        ///     A GET or POST of JSON without a body, in the command's own name, on either kind of service.
+        /// </summary>
+        protected string ExecuteGet(string path)
+        {
+            return ExecuteApi(CommandName, path, "GET", "application/json", "application/json", "both", null);
+        }
+
+        protected string ExecutePost(string path)
+        {
+            return ExecuteApi(CommandName, path, "POST", "application/json", "application/json", "both", null);
+        }
+
+        private string CommandName
+        {
+            get
+            {
+                var attribute = (CmdletAttribute)Attribute.GetCustomAttribute(GetType(), typeof(CmdletAttribute));
+                return attribute.VerbName + "-" + attribute.NounName;
+            }
         }
 
         /// <summary>

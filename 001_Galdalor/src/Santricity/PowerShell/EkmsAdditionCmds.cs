@@ -232,7 +232,7 @@ namespace Galdalor.Santricity.PowerShell
             // A 200 response is expected to carry a body that deserializes to
             // SecureVolumeExternalKeyResponse. Any other status has its meaning taken from the
             // table above.
-            base.WriteResponse<SecureVolumeExternalKeyResponse>(vResult);
+            base.WriteResponse<SecureVolumeKeyResponse>(vResult);
         }
 
     }

@@ -98,7 +98,7 @@ namespace Galdalor.Santricity.PowerShell
             // Parameters the caller omits stay null and are handed to the transfer object as null.
             // How nulls appear in the serialized body depends on Serialize and the transfer
             // object.
-            GaldaLor.PowerShell.TO.CertRevocatSettings requestBody = new GaldaLor.PowerShell.TO.CertRevocatSettings(RevocationChecking, OcspResponderAddress, StrictCertVerificationEnabled);
+            GaldaLor.PowerShell.TO.CertificateRevocationSettings requestBody = new GaldaLor.PowerShell.TO.CertificateRevocationSettings(RevocationChecking, OcspResponderAddress, StrictCertVerificationEnabled);
             string body = Serialize(requestBody);
             string rawResult = "";
 
@@ -106,7 +106,7 @@ namespace Galdalor.Santricity.PowerShell
             // body carries only the three revocation values.
             rawResult = ExecuteApi(invocationName, "v2/certificates/settings" + GetExtraParams(PreventSslContextReload), "POST", "application/json", "application/json", mode, body, ResponeValueMeanings);
 
-            WriteResponse<GaldaLor.PowerShell.TO.CertRevocatSettings>(rawResult);
+            WriteResponse<GaldaLor.PowerShell.TO.CertificateRevocationSettings>(rawResult);
         }
 
         /// <summary>
@@ -620,7 +620,7 @@ namespace Galdalor.Santricity.PowerShell
             rawResult = ExecuteApi(invocationName, "v2/storage-systems/" + SystemId + "/local-users/info"  , "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
 
             JsonSerializerSettings settings = null;
-            WriteResponse<GaldaLor.PowerShell.TO.LocalUserInfoResponse>(rawResult, settings);
+            WriteResponse<GaldaLor.PowerShell.TO.EmbeddedLocalUserInfoResponse>(rawResult, settings);
         }
 
         private string systemId;
@@ -856,7 +856,7 @@ namespace Galdalor.Santricity.PowerShell
             rawResult = ExecuteApi(invocationName, "v2/local-users/info"   , "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
 
             JsonSerializerSettings settings = null;
-            WriteResponse<GaldaLor.PowerShell.TO.LocalUserInfoResponse>(rawResult, settings);
+            WriteResponse<GaldaLor.PowerShell.TO.EmbeddedLocalUserInfoResponse>(rawResult, settings);
         }
     }
 
@@ -953,7 +953,7 @@ namespace Galdalor.Santricity.PowerShell
             rawResult = ExecuteApi(invocationName, "v2/certificates/settings"   , "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
 
             JsonSerializerSettings settings = null;
-            WriteResponse<GaldaLor.PowerShell.TO.CertRevocatSettings>(rawResult, settings);
+            WriteResponse<GaldaLor.PowerShell.TO.CertificateRevocationSettings>(rawResult, settings);
         }
     }
 

@@ -5,10 +5,6 @@ using System.Net.Http;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Transfer.Client;
-using GaldaLor.PowerShell.Transfer.RestApi;
-using GaldaLor.PowerShell.Transfer.Objects;
-using Galdalor.Santricity.PowerShell.Cmdlets;
 
 namespace Galdalor.Santricity.PowerShell {
     /// <summary>
@@ -36,12 +32,12 @@ namespace Galdalor.Santricity.PowerShell {
             // Only a null Key selects the list call. An empty string goes to the single-key branch
             // with an empty path segment.
             if (Key != null) {
-            response = ExecuteApi(cmdlet, $"v2/counters/{this.Key}", "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<KeyValuePair>(response);
+            response = ExecuteApi(cmdlet, $"v2/counters/{this.Key}", "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<GaldaLor.PowerShell.TO.KeyValuePair>(response);
             // Returns so the list call below does not also run.
             return;
             }
             // Without a key, the reply is a list of key/value pairs.
-            response = ExecuteApi(cmdlet, $"v2/counters", "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<List<KeyValuePair>>(response);
+            response = ExecuteApi(cmdlet, $"v2/counters", "GET", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<List<GaldaLor.PowerShell.TO.KeyValuePair>>(response);
         }
 
 

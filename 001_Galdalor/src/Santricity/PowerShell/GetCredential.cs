@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Host.Credential;
 using Galdalor.PowerShell.Credential;
 using GaldaLor.PowerShell.TO;
 using StorageType = Galdalor.SCI.Common.Contracts.StorageType;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using GaldaLor.PowerShell.TO;
 using Newtonsoft.Json;
-using GaldaLor.SANtricity.EventLogger;
-using GaldaLor.SANtricity.EventLogger.MessageDetail;
 
 namespace Galdalor.Santricity.PowerShell
 {
@@ -51,7 +49,7 @@ namespace Galdalor.Santricity.PowerShell
 			{
             	// Id is concatenated into the path without escaping.
             	response = ExecuteApi(cmdlet,"v2/storage-systems/" + SystemId + "/host-groups/" + Id,"GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
-            	WriteResponse<HostGroup>(response);
+            	WriteResponse<Cluster>(response);
             	return;
             }
             if(SystemId != null)
@@ -59,7 +57,7 @@ namespace Galdalor.Santricity.PowerShell
             	response = ExecuteApi(cmdlet,"v2/storage-systems/" + SystemId + "/host-groups","GET", "application/json", "application/json", mode, null, ResponeValueMeanings);
             	// The list endpoint returns a JSON array, so it is read as List<HostGroup> rather
             	// than a single HostGroup.
-            	WriteResponse<List<HostGroup>>(response);
+            	WriteResponse<List<Cluster>>(response);
             	return;
             }
         }

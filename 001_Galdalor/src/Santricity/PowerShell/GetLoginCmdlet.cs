@@ -4,8 +4,6 @@ using System.Management.Automation;
 using GaldaLor.PowerShell.TO;
 using Newtonsoft.Json;
 using System.Text.RegularExpressions;
-using GaldaLor.SANtricity.EventLogger;
-using GaldaLor.SANtricity.EventLogger.MessageDetail;
 
 namespace Galdalor.Santricity.PowerShell
 {

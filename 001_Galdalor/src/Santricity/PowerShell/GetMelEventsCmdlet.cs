@@ -4,8 +4,6 @@ using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Core;
-using GaldaLor.PowerShell.Interface;
 
 namespace Galdalor.Santricity.PowerShell
 {

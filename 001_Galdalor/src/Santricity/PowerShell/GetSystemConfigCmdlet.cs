@@ -5,10 +5,6 @@ using System.Net.Http;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Transfer.Client;
-using GaldaLor.PowerShell.Transfer.RestApi;
-using GaldaLor.PowerShell.Transfer.Objects;
-using Galdalor.Santricity.PowerShell.Cmdlets;
 
 namespace Galdalor.Santricity.PowerShell {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Management.Automation;
 using Galdalor.Santricity.PowerShell;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.SANtricity.EventLogger;
 
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Host.Credential;
 using Galdalor.PowerShell.Credential;
 using GaldaLor.PowerShell.TO;
 using Galdalor.Santricity.RestClient;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using GaldaLor.PowerShell.TO;
 using Newtonsoft.Json;
-using GaldaLor.SANtricity.EventLogger;
-using GaldaLor.SANtricity.EventLogger.MessageDetail;
 
 namespace Galdalor.Santricity.PowerShell
 {
@@ -63,7 +61,7 @@ namespace Galdalor.Santricity.PowerShell
             // The group is created by a POST to the collection path; no group id is known until
             // the response arrives.
             response = ExecuteApi(cmdlet,"v2/storage-systems/" + SystemId + "/host-groups","POST", "application/json", "application/json", mode, ownerJson, ResponeValueMeanings);
-            WriteResponse<HostGroup>(response);
+            WriteResponse<Cluster>(response);
         }
     }
 }

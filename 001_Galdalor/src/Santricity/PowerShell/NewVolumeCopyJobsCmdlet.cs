@@ -4,8 +4,6 @@ using System.Management.Automation;//Windows Powershell assembly
 using System.Management.Automation.Host;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Core;
-using GaldaLor.PowerShell.PowerShellHostServices;
 
 namespace Galdalor.Santricity.PowerShell
 {

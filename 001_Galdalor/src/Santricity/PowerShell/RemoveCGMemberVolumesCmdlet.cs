@@ -5,8 +5,6 @@ using System.Management.Automation.Host;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Core;
-using GaldaLor.PowerShell.PowerShellHostServices;
 
 namespace Galdalor.Santricity.PowerShell
 {

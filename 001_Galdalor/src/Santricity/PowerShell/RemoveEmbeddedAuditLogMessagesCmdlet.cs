@@ -6,10 +6,7 @@ using System.Management.Automation.Runspaces;
 using System.Text.RegularExpressions;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using GaldaLor.Credential;
-using GaldaLor.PowerShell.Transfer;
 using GaldaLor.PowerShell.TO;
 using System.Security;
 

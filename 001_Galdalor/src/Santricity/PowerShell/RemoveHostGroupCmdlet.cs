@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using GaldaLor.PowerShell.TO;
 using Newtonsoft.Json;
-using GaldaLor.SANtricity.EventLogger;
-using GaldaLor.SANtricity.EventLogger.MessageDetail;
 
 namespace Galdalor.Santricity.PowerShell
 {

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
-using GaldaLor.Credential;
 using GaldaLor.PowerShell.TO;
 
 namespace Galdalor.Santricity.PowerShell

@@ -2,7 +2,6 @@ using System.Management.Automation;
 
 using System.Collections.Generic;
 using Galdalor.Santricity.PowerShell;
-using GaldaLor.SANtricity.EventLogger;
 
 namespace Galdalor.Santricity.PowerShell
 {

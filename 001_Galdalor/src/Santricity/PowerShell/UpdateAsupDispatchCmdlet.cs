@@ -2,9 +2,7 @@ using Galdalor.SANtricity.PowerShell.TO;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Management.Automation;
-using GaldaLor.Credential;
 using System.Security.Cryptography.X509Certificates;
-using SANtricityPowerShell;
 using System.Net.Http;
 using GaldaLor.PowerShell.TO;
 

@@ -3,8 +3,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Core;
-using GaldaLor.PowerShell.Interface;
 
 namespace Galdalor.Santricity.PowerShell
 {

@@ -6,10 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Transfer.Client;
-using GaldaLor.PowerShell.Transfer.RestApi;
-using GaldaLor.PowerShell.Transfer.Objects;
-using Galdalor.Santricity.PowerShell.Cmdlets;
 
 namespace Galdalor.Santricity.PowerShell {
     /// <summary>

@@ -5,10 +5,6 @@ using System.Net.Http;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Transfer.Client;
-using GaldaLor.PowerShell.Transfer.RestApi;
-using GaldaLor.PowerShell.Transfer.Objects;
-using Galdalor.Santricity.PowerShell.Cmdlets;
 
 namespace Galdalor.Santricity.PowerShell {
     /// <summary>
@@ -35,7 +31,7 @@ namespace Galdalor.Santricity.PowerShell {
             String cmdlet = "Update-NeCountersDecrement";
             string response = "";
             // Key is placed into the path unencoded, so it must not contain '/' or '?'.
-            response = ExecuteApi(cmdlet, $"v2/counters/{this.Key}/decrement", "POST", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<KeyValuePair>(response);
+            response = ExecuteApi(cmdlet, $"v2/counters/{this.Key}/decrement", "POST", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<GaldaLor.PowerShell.TO.KeyValuePair>(response);
         }
 
 

@@ -5,10 +5,6 @@ using System.Net.Http;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Transfer.Client;
-using GaldaLor.PowerShell.Transfer.RestApi;
-using GaldaLor.PowerShell.Transfer.Objects;
-using Galdalor.Santricity.PowerShell.Cmdlets;
 
 namespace Galdalor.Santricity.PowerShell {
     /// <summary>
@@ -34,7 +30,7 @@ namespace Galdalor.Santricity.PowerShell {
             String cmdlet = "Update-NeCountersIncrement";
             string response = "";
             // Key is put into the path without encoding.
-            response = ExecuteApi(cmdlet, $"v2/counters/{this.Key}/increment", "POST", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<KeyValuePair>(response);
+            response = ExecuteApi(cmdlet, $"v2/counters/{this.Key}/increment", "POST", "application/json", "application/json", mode, null, ResponeValueMeanings);            WriteResponse<GaldaLor.PowerShell.TO.KeyValuePair>(response);
         }
 
 

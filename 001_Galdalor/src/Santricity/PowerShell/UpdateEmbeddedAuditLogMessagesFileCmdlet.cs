@@ -5,10 +5,7 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using GaldaLor.Credential;
-using GaldaLor.PowerShell.Transfer;
 using GaldaLor.PowerShell.TO;
 using System.Security;
 

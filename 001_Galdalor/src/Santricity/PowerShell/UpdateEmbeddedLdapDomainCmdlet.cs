@@ -5,10 +5,6 @@ using System.Net.Http;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GaldaLor.PowerShell.TO;
-using GaldaLor.PowerShell.Transfer.Client;
-using GaldaLor.PowerShell.Transfer.RestApi;
-using GaldaLor.PowerShell.Transfer.Objects;
-using Galdalor.Santricity.PowerShell.Cmdlets;
 
 namespace Galdalor.Santricity.PowerShell {
     /// <summary>
@@ -80,7 +76,7 @@ namespace Galdalor.Santricity.PowerShell {
             String cmdlet = "Update-NeEmbeddedLdapDomain";
             // Id and the optional fields may be null; the serializer decides whether they appear
             // in the JSON.
-            LdapDomain TransferObj = new LdapDomain(Id, BindLookupUser, GroupAttributes, LdapUrl, Names, RoleMapCollection, SearchBase, UserAttribute);
+            LdapDomain TransferObj = new LdapDomain(GroupAttributes, LdapUrl, UserAttribute, BindLookupUser, Names, SearchBase, RoleMapCollection, Id);
             string bodyStr = Serialize(TransferObj);
             string response = "";
             // SystemId is put into the path without encoding, so characters such as '/' or '?'

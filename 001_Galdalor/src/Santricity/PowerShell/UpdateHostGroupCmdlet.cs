@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using GaldaLor.PowerShell.TO;
 using Newtonsoft.Json;
-using GaldaLor.SANtricity.EventLogger;
-using GaldaLor.SANtricity.EventLogger.MessageDetail;
 
 namespace Galdalor.Santricity.PowerShell
 {
@@ -70,7 +68,7 @@ namespace Galdalor.Santricity.PowerShell
             var response = "";
             // The response is the updated group, read as HostGroup.
             response = ExecuteApi(cmdlet,"v2/storage-systems/" + SystemId + "/host-groups/" + Id,"POST", "application/json", "application/json", mode, ownerJson, ResponeValueMeanings);
-            WriteResponse<HostGroup>(response);
+            WriteResponse<Cluster>(response);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     /// A request for the array to blink LEDs on devices matching the inputted identifiers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NeIdentify")]
+    [Cmdlet(VerbsData.Update, "NeIdentify")]
     public class UpdateIdentifyCmdlet : ArrayCmdletBase
     {
         private static readonly Dictionary<int, string> ResponeValueMeanings;

@@ -11,7 +11,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     /// Global configuration part of iscsi resources.
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NeIscsiEntity")]
+    [Cmdlet(VerbsData.Update, "NeIscsiEntity")]
     public class UpdateIscsiEntityCmdlet : ArrayCmdletBase
     {
         private static readonly Dictionary<int, string> ResponeValueMeanings;

@@ -11,7 +11,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     /// Specific target configuration part of iscsi target related resources.
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NeIscsiTargetSettings")]
+    [Cmdlet(VerbsData.Update, "NeIscsiTargetSettings")]
     public class UpdateIscsiTargetSettingsCmdlet : ArrayCmdletBase
     {
         private static readonly Dictionary<int, string> ResponeValueMeanings;

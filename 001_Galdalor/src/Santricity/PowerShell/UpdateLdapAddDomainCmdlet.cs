@@ -13,7 +13,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     /// Adds a new LDAP configuration to the domain list held by the storage array. Note that this will not replace an existing domain but append an additional domain to the list of already configured domains. Domains are identified by the supplied unique id. If any of the connections tests fails, the LDAP configuration list will remain unchanged. We recommend you keep domain name, LDAP server URLs, etc, manageable and avoid very long names while adding a domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NeLdapAddDomain")]
+    [Cmdlet(VerbsData.Update, "NeLdapAddDomain")]
     public class UpdateLdapAddDomainCmdlet : ArrayCmdletBase
     {
         private static readonly Dictionary<int, string> ResponeValueMeanings;

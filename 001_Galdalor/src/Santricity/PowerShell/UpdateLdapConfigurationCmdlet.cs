@@ -13,7 +13,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     /// Updates the LDAP configuration. URI specifies the LDAP server(s) to connect to. The names list specifies the domain name to match with the query to do the lookups. The lookup user must be able to connect to the LDAP server(s) and perform searches against the LDAP database. The order of domains in the configuration is important to determine domain precedence for authentication in case of multiple domains. The user can also pass new domain configuration and order of the domains in the configuration to update their order. If any of the connection tests fails, the LDAP configuration remains unchanged. We recommend you keep domain name, LDAP server URLs etc manageable and avoid very long names.
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NeLdapConfiguration")]
+    [Cmdlet(VerbsData.Update, "NeLdapConfiguration")]
     public class UpdateLdapConfigurationCmdlet : ArrayCmdletBase
     {
         private static readonly Dictionary<int, string> ResponeValueMeanings;

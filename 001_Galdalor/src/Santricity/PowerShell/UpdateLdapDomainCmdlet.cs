@@ -13,7 +13,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     /// Update an existing LDAP domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NeLdapDomain")]
+    [Cmdlet(VerbsData.Update, "NeLdapDomain")]
     public class UpdateLdapDomainCmdlet : ArrayCmdletBase
     {
         private static readonly Dictionary<int, string> ResponeValueMeanings;

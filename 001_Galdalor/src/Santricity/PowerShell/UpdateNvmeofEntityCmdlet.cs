@@ -11,7 +11,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     /// The NVMe over fabric update resource. Configuration part of NVMe over fabric, adding and removing configured ports.
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NeNvmeofEntity")]
+    [Cmdlet(VerbsData.Update, "NeNvmeofEntity")]
     public class UpdateNvmeofEntityCmdlet : ArrayCmdletBase
     {
         private static readonly Dictionary<int, string> ResponeValueMeanings;

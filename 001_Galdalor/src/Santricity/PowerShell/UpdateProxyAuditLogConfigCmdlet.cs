@@ -58,7 +58,7 @@ namespace Galdalor.Santricity.PowerShell
             // The static base-class mode is set on each call because other cmdlets overwrite it.
             ArrayCmdletBase.mode = "proxy";
             var cmdletName = "Update-NeProxyAuditLogConfig";
-            AuditLogConfiguration myAuditLogConfiguration = new GaldaLor.PowerShell.TO.AuditLogConfiguration(AuditLogMaxRecords, AuditLogLevel, AuditLogFullPolicy, AuditLogWarningThresholdPct);
+            AuditLogConfiguration myAuditLogConfiguration = new GaldaLor.PowerShell.TO.AuditLogConfiguration(AuditLogLevel, AuditLogWarningThresholdPct, AuditLogFullPolicy, AuditLogMaxRecords);
             var JSONtxt = Serialize(myAuditLogConfiguration);
             var response = "";
             response = ExecuteApi(cmdletName,

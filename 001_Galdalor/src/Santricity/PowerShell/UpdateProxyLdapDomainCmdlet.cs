@@ -6,10 +6,7 @@ using System.Management.Automation.Runspaces;
 using System.Text.RegularExpressions;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using GaldaLor.Credential;
-using GaldaLor.PowerShell.Transfer;
 using GaldaLor.PowerShell.TO;
 using System.Security;
 
@@ -82,7 +79,7 @@ namespace Galdalor.Santricity.PowerShell
       string operationName = "Update-NeProxyLdapDomain";
       // Only LdapDomains is placed in the request; the list is wrapped in an LdapRequest before
       // serialising.
-      GaldaLor.PowerShell.TO.LdapRequest payload = new GaldaLor.PowerShell.TO.LdapRequest(LdapDomains);
+      GaldaLor.PowerShell.TO.LdapConfiguration payload = new GaldaLor.PowerShell.TO.LdapConfiguration(LdapDomains);
       string requestBody = Serialize(payload);
       String response = "";
 // POST to the addDomain path with skipTest as a query parameter, e.g.

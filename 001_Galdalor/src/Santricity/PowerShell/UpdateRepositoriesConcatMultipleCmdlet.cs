@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
-using GaldaLor.PowerShell.Credential;
 using GaldaLor.PowerShell.TO;
 using GaldaLor.PowerShell;
-using GaldaLor.Transfer;
-using static GaldaLor.PowerShell.Credential.CredentialManager;
 
 namespace Galdalor.Santricity.PowerShell
 {

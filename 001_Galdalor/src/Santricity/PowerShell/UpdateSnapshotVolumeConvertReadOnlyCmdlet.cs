@@ -3,9 +3,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using GaldaLor.Credential;
 using System.Security.Cryptography.X509Certificates;
-using SANtricityPowerShell;
 using System.Net.Http;
 using GaldaLor.PowerShell.TO;
 

@@ -9,7 +9,7 @@ using Galdalor.Santricity.PowerShell;
 
 namespace Galdalor.Santricity.PowerShell
 {
-    [Cmdlet(VerbsCommon.Update, "NeSslconfigReload")]
+    [Cmdlet(VerbsData.Update, "NeSslconfigReload")]
     public class UpdateSslconfigReloadCmdlet : ArrayCmdletBase
     {
         #region Response Meanings

@@ -4,7 +4,6 @@ using GaldaLor.PowerShell.TO;
 
 using System.Collections.Generic;
 using Galdalor.Santricity.PowerShell;
-using GaldaLor.SANtricity.EventLogger;
 
 namespace Galdalor.Santricity.PowerShell
 {

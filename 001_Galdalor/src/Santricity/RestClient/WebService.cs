@@ -285,7 +285,7 @@ namespace Galdalor.Santricity.RestClient {
                 long AllFilesLength = 0;
                 foreach (KeyValuePair<string, byte[]> file in files) {
                     AllFilesLength += files[file.Key].Length;
-                    FileInfo info = new FileInfo(file.Key);
+                    System.IO.FileInfo info = new System.IO.FileInfo(file.Key);
                     AllFilesLength += info.Length;
                 }
 

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Runtime.Serialization;
+
+namespace GaldaLor.PowerShell.TO {
+  /// <summary>
+  /// Request body for creating a host group. A null host list is left out, and the group is created
+  /// empty.
+  /// </summary>
+  [DataContract]
+  public class HostGroupCreateRequest {
+    /// <summary>
+    /// Identifiers of the hosts to place in the group.
+    /// </summary>
+    [DataMember(Name="hosts", EmitDefaultValue=false)]
+    public List<string> Hosts { get; set; }
+
+    /// <summary>
+    /// The user label of the host group.
+    /// </summary>
+    [DataMember(Name="name", EmitDefaultValue=false)]
+    public string Name { get; set; }
+
+    /// <summary>
+    /// Parameterless constructor for callers building the object by property; the serializer fills
+    /// members by name.
+    /// </summary>
+    public HostGroupCreateRequest() {}
+
+    public HostGroupCreateRequest(List<string> hosts, string name) {
+      this.Hosts = hosts;
+      this.Name = name;
+    }
+
+    /// <summary>
+    /// Multi-line text dump; null members print as an empty value after the label.
+    /// </summary>
+    public override string ToString() {
+      var sb = new StringBuilder();
+      sb.Append("class HostGroupCreateRequest {\n");
+      sb.Append("  Hosts: ").Append(Hosts).Append("\n");
+      sb.Append("  Name: ").Append(Name).Append("\n");
+      sb.Append("}\n");
+      return sb.ToString();
+    }
+  }
+}

@@ -17,7 +17,7 @@ namespace Galdalor.PowerShell.EventLogger
         {
             get
             {
-                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create),
                     "Galdalor", "eventlog.log");
             }
         }

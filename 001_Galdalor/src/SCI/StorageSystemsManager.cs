@@ -25,7 +25,7 @@ namespace Galdalor.SCI.Common.Utility
         {
             get
             {
-                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create),
                     "Galdalor", "credentials.json");
             }
         }

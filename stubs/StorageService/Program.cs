@@ -5,6 +5,7 @@
 // sent and from a store of JSON by path that starts from seed.json:
 //   GET  utils/about                 no login needed; says whether it runs as a proxy or embedded
 //   GET|POST utils/login?uid=&pwd=   the right pair gets a new JSESSIONID cookie, a wrong one 401
+//   DELETE utils/login               logs out: 204
 //   GET    <path>                    the stored value, or the element of the collection at the
 //                                    parent path whose id (else name, else label) is the last segment
 //   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body
@@ -195,6 +196,8 @@ public sealed class StandInService : IDisposable
             return Login(req);
         if (!HasSession(req))
             return Error(401, "User is not authenticated. Log in first.", "notAuthenticated");
+        if (path == "utils/login" && method == "DELETE")
+            return new Reply(204);
 
         byte[] body = ReadAll(req.InputStream);
         lock (gate)

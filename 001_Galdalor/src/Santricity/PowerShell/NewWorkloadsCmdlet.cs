@@ -58,7 +58,7 @@ namespace Galdalor.Santricity.PowerShell
             string response = "";
              // Posting to the collection path creates the workload; posting to an item path
              // updates it instead.
-             response = ExecuteApi(cmdlet, "v2/storage-systems/" + SystemId + "/workloads", "POST", "Application/json", "application/json", mode, jsonReq, ResponeValueMeanings);
+             response = ExecuteApi(cmdlet, "v2/storage-systems/" + SystemId + "/workloads", "POST", "application/json", "application/json", mode, jsonReq, ResponeValueMeanings);
 
             WriteResponse<WorkloadModel>(response);
 

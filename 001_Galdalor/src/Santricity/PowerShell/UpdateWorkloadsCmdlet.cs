@@ -56,7 +56,7 @@ namespace Galdalor.Santricity.PowerShell
             string jsonReq = Serialize(dataServiceInterfaceRequest);
             mode = "both";
             string response = "";
-             response = ExecuteApi(cmdlet, "v2/storage-systems/" + SystemId + "/workloads/" + WorkloadId, "POST", "Application/json", "application/json", mode, jsonReq, ResponeValueMeanings);
+             response = ExecuteApi(cmdlet, "v2/storage-systems/" + SystemId + "/workloads/" + WorkloadId, "POST", "application/json", "application/json", mode, jsonReq, ResponeValueMeanings);
 
             WriteResponse<WorkloadModel>(response);
 

@@ -71,9 +71,7 @@ namespace Galdalor.Santricity.PowerShell
             string jsonReq = Serialize(dataServiceInterfaceRequest);
             mode = "both";
             string response = "";
-             // The first content-type argument is capitalised differently from the volume cmdlets;
-             // media types compare case-insensitively.
-             response = ExecuteApi(cmdlet, "v2/storage-systems/" + SystemId + "/workloads/" + WorkloadId + "/copy", "POST", "Application/json", "application/json", mode, jsonReq, ResponeValueMeanings);
+             response = ExecuteApi(cmdlet, "v2/storage-systems/" + SystemId + "/workloads/" + WorkloadId + "/copy", "POST", "application/json", "application/json", mode, jsonReq, ResponeValueMeanings);
 
             // The array answers with the newly created copy, not the source workload.
             WriteResponse<WorkloadModel>(response);

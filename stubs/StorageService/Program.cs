@@ -7,7 +7,8 @@
 //   GET|POST utils/login?uid=&pwd=   the right pair gets a new JSESSIONID cookie, a wrong one 401
 //   GET    <path>                    the stored value, or the element of the collection at the
 //                                    parent path whose id (else name, else label) is the last segment
-//   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body
+//   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body;
+//                                    where the seed holds "POST <path>", replies with that instead
 //   POST   <path>  multipart         stores each file part in the collection at <path>
 //   DELETE <path>                    removes the stored value or the collection element
 // Every other request needs the session cookie, else it gets 401 with the service's error body.
@@ -244,6 +245,7 @@ public sealed class StandInService : IDisposable
 
     Reply Post(string path, byte[] body)
     {
+        if (store.TryGetValue("POST " + path, out var canned)) return Json(200, canned);   // a reply the service would compute
         JsonNode? value;
         try { value = body.Length == 0 ? null : JsonNode.Parse(body); }
         catch (JsonException e) { return Error(400, "The body is not valid JSON: " + e.Message, "invalidRequest"); }

@@ -7,7 +7,9 @@
 //   GET|POST utils/login?uid=&pwd=   the right pair gets a new JSESSIONID cookie, a wrong one 401
 //   GET    <path>                    the stored value, or the element of the collection at the
 //                                    parent path whose id (else name, else label) is the last segment
-//   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body
+//   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body;
+//                                    the value stored at "POST <path>", if any, answers instead;
+//                                    a list posted to key-values/<key> is kept as {key, valueList}
 //   POST   <path>  multipart         stores each file part in the collection at <path>
 //   DELETE <path>                    removes the stored value or the collection element
 // Every other request needs the session cookie, else it gets 401 with the service's error body.
@@ -247,6 +249,8 @@ public sealed class StandInService : IDisposable
         JsonNode? value;
         try { value = body.Length == 0 ? null : JsonNode.Parse(body); }
         catch (JsonException e) { return Error(400, "The body is not valid JSON: " + e.Message, "invalidRequest"); }
+        if (store.TryGetValue("POST " + path, out var answer)) return Json(200, answer);   // a POST that asks, e.g. a selection
+        if (value is JsonArray && path.StartsWith("v2/key-values/")) value = new JsonObject { ["key"] = Last(path), ["valueList"] = value };
 
         bool stored = store.TryGetValue(path, out var current);
         if (current is JsonArray collection)   // add an element, keeping the body's own id

@@ -102,7 +102,9 @@ namespace Galdalor.Tests
             Assert.Equal(5L, (long)service.Run("Get-NeCounters -Credential $proxy -Key hits").First.Value);
             Assert.Equal(6L, (long)service.Run("Update-NeCountersIncrement -Credential $proxy -Key hits").First.Value);
             Assert.Equal(4L, (long)service.Run("Update-NeCountersDecrement -Credential $embedded -Key hits").First.Value);
-            Assert.Equal(42L, (long)service.Run("Update-NeCountersSetCounter -Credential $proxy -Key hits -Value 42").First.Value);
+            var set = service.Run("Update-NeCountersSetCounter -Credential $proxy -Key hits -Value 42 -Verbose 4>&1").Output;
+            Assert.Contains("v2/counters/hits/setCounter?value=42", ((VerboseRecord)set[0].BaseObject).Message);
+            Assert.Equal(42L, (long)((dynamic)set[1].BaseObject).Value);
             service.Run("Remove-NeCounters -Credential $proxy -Key misses");
             Assert.Equal("hits", (string)service.Run("Get-NeCounters -Credential $proxy").First.Key);
         }
@@ -131,8 +133,6 @@ namespace Galdalor.Tests
                 Urls("Get-NeMelEvents -Credential $embedded -SystemId 9").Single());
             Assert.Equal("DELETE - " + service.EmbeddedUrl + "v2/storage-systems/9/mel-events?clearCache=false&resetMel=true",
                 Urls("Remove-NeMelEvents -Credential $embedded -SystemId 9").Single());
-            Assert.Equal("POST - " + service.ProxyUrl + "v2/counters/hits/setCounter?value=7",
-                Urls("Update-NeCountersSetCounter -Credential $proxy -Key hits -Value 7").Single());
         }
     }
 }

@@ -38,8 +38,7 @@ namespace Galdalor.Santricity.PowerShell
 
 		    string response = "";
 			response = ExecuteApi(cmdletName, "v2/storage-systems/" + SystemId + "/settings/authentication", "POST", "application/json", "application/json", mode, bodyJson, ResponeValueMeanings);
-		    // The reply is read as a session settings response.
-		    this.WriteResponse<SessionSettingsResponse>(response);
+		    this.WriteResponse<AuthenticationSettings>(response);
 		}
 	}
 }

@@ -35,8 +35,7 @@ namespace Galdalor.Santricity.PowerShell
 
 		    string response = "";
 			response = ExecuteApi(cmdletName, "v2/settings/authentication", "POST", "application/json", "application/json", mode, bodyJson, ResponeValueMeanings);
-		    // The reply is read as a session settings response.
-		    this.WriteResponse<SessionSettingsResponse>(response);
+		    this.WriteResponse<AuthenticationSettings>(response);
 		}
 	}
 }

@@ -8,7 +8,9 @@
 //   GET    <path>                    the stored value, or the element of the collection at the
 //                                    parent path whose id (else name, else label) is the last segment
 //   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body
-//   POST   <path>  multipart         stores each file part in the collection at <path>
+//   POST   <path>  multipart         stores each file part in the collection at <path>; where an
+//                                    object is stored at <path>, answers with it, given the file's
+//                                    id, fileName and fileSize
 //   DELETE <path>                    removes the stored value or the collection element
 // Every other request needs the session cookie, else it gets 401 with the service's error body.
 //
@@ -285,9 +287,10 @@ public sealed class StandInService : IDisposable
         if (!m.Success) return Error(400, "multipart/form-data without a boundary.", "invalidRequest");
         string boundary = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value;
         store.TryGetValue(path, out var current);
-        if (current is not (null or JsonArray) || (current == null && FindElement(path) != null)) return Error(400, $"{path} is not a collection.", "invalidRequest");
+        var reply = current as JsonObject;   // an object stored at the path is the reply, given the last file's members
+        if (reply == null && (current is not (null or JsonArray) || (current == null && FindElement(path) != null))) return Error(400, $"{path} is not a collection.", "invalidRequest");
         var collection = current as JsonArray ?? new JsonArray();
-        store[path] = collection;
+        if (reply == null) store[path] = collection;
 
         foreach (var (headers, content) in ParseMultipart(body, boundary))
         {
@@ -297,8 +300,9 @@ public sealed class StandInService : IDisposable
             foreach (var old in collection.Where(e => e?["id"]?.ToString() == fileName).ToList()) collection.Remove(old);
             collection.Add(new JsonObject { ["id"] = fileName, ["fileName"] = fileName, ["fileSize"] = content.Length });
             files[path + "/" + fileName] = content;
+            if (reply != null) (reply["id"], reply["fileName"], reply["fileSize"]) = (fileName, fileName, content.Length);
         }
-        return Json(200, collection);
+        return Json(200, reply ?? (JsonNode)collection);
     }
 
     /// <summary>

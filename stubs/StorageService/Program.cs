@@ -7,7 +7,8 @@
 //   GET|POST utils/login?uid=&pwd=   the right pair gets a new JSESSIONID cookie, a wrong one 401
 //   DELETE utils/login               logs out: 204
 //   GET    <path>                    the stored value, or the element of the collection at the
-//                                    parent path whose id (else name, else label) is the last segment
+//                                    parent path whose id (else name, else label) is the last segment;
+//                                    a stored text asked for as application/octet-stream is a file
 //   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body;
 //                                    the value stored at "POST <path>", if any, answers instead;
 //                                    a list posted to key-values/<key> is kept as {key, valueList}
@@ -207,7 +208,7 @@ public sealed class StandInService : IDisposable
         lock (gate)
             return method switch
             {
-                "GET" => Get(path),
+                "GET" => Get(path, req.AcceptTypes?.Contains("application/octet-stream") == true ? req.QueryString["fileName"] ?? Last(path) : null),
                 "POST" when req.ContentType?.StartsWith("multipart/form-data", StringComparison.OrdinalIgnoreCase) == true
                     => Upload(path, req.ContentType, body),
                 "POST" => Post(path, body),
@@ -242,9 +243,11 @@ public sealed class StandInService : IDisposable
         return false;
     }
 
-    Reply Get(string path)
+    Reply Get(string path, string? download)
     {
         if (files.TryGetValue(path, out var bytes)) return new Reply(200, Bytes: bytes, FileName: Last(path));
+        if (download != null && store.TryGetValue(path, out var text) && text is JsonValue && text.GetValueKind() == JsonValueKind.String)
+            return new Reply(200, Bytes: Encoding.UTF8.GetBytes(text.GetValue<string>()), FileName: download);   // a stored text asked for as a file
         if (store.TryGetValue(path, out var value)) return Json(200, value);
         return FindElement(path) is { } element ? Json(200, element) : NotFound(path);
     }

@@ -28,13 +28,16 @@ namespace Galdalor.Tests
         private void InTempFolder(Action<string> body)
         {
             var dir = Directory.CreateTempSubdirectory("area6").FullName;
+            var old = Directory.GetCurrentDirectory();
             service.Run($"Push-Location '{dir}'");
+            Directory.SetCurrentDirectory(dir);   // downloads land in the process's directory
             try
             {
                 body(dir);
             }
             finally
             {
+                Directory.SetCurrentDirectory(old);
                 service.Run("Pop-Location");
                 Directory.Delete(dir, true);
             }
@@ -109,7 +112,8 @@ namespace Galdalor.Tests
                 Assert.True((bool)settings.RevocationChecking);
                 Assert.Equal("http://ocsp.area6", (string)service.Run("Get-NeCertificatesSettings -Credential $embedded").First.OcspResponderAddress);
                 Assert.True((bool)service.Run("Test-NeCertificatesSettingsTestOcspUrl -Credential $embedded -OcspUrlString 'http://ocsp.area6'").First);
-                Assert.Contains("CERTIFICATE REQUEST", (string)service.Run("Get-NeSslconfigExport -Credential $proxy -Filename csr.pem").First);
+                Assert.Equal("File downloaded to the current directory", (string)service.Run("Get-NeSslconfigExport -Credential $proxy -Filename csr.pem").First);
+                Assert.Contains("CERTIFICATE REQUEST", File.ReadAllText(Path.Combine(dir, "csr.pem")));
             });
         }
 

@@ -65,7 +65,8 @@ namespace Galdalor.Tests
             Assert.Equal(ErrorCategory.InvalidOperation, other.Error.CategoryInfo.Category);
 
             var nowhere = service.Run("$c = New-NeCredential -SystemCredential $cred -ProxyUrl 'http://localhost:1/devmgr/'; Get-NeAbout -Credential $c");
-            Assert.NotNull(nowhere.Error);
+            Assert.IsType<GaldaLorPowerShellException>(nowhere.Error.Exception);
+            Assert.Equal(ErrorCategory.NotSpecified, nowhere.Error.CategoryInfo.Category);
 
             var log = File.ReadAllText(NPSTKEventLogger.LogPath);
             Assert.Contains("could not be found", log);

@@ -138,12 +138,6 @@ public sealed class StandInService : IDisposable
 
     public void Dispose() { Stop(); listener.Close(); }
 
-    /// <summary>Stores a JSON value at a path (relative to /devmgr/), e.g. to prepare a test.</summary>
-    public void Put(string path, string json) { lock (gate) store[Clean(path)] = JsonNode.Parse(json); }
-
-    /// <summary>The JSON stored at a path, or null when nothing is stored there.</summary>
-    public string? Read(string path) { lock (gate) return store.TryGetValue(Clean(path), out var v) ? v?.ToJsonString() ?? "null" : null; }
-
     async Task AcceptLoop()
     {
         while (listener.IsListening)
@@ -246,9 +240,10 @@ public sealed class StandInService : IDisposable
     Reply Get(string path, string? download)
     {
         if (files.TryGetValue(path, out var bytes)) return new Reply(200, Bytes: bytes, FileName: Last(path));
-        if (download != null && store.TryGetValue(path, out var text) && text is JsonValue && text.GetValueKind() == JsonValueKind.String)
-            return new Reply(200, Bytes: Encoding.UTF8.GetBytes(text.GetValue<string>()), FileName: download);   // a stored text asked for as a file
-        if (store.TryGetValue(path, out var value)) return Json(200, value);
+        if (store.TryGetValue(path, out var value))
+            return download != null && value is JsonValue text && text.GetValueKind() == JsonValueKind.String
+                ? new Reply(200, Bytes: Encoding.UTF8.GetBytes(text.GetValue<string>()), FileName: download)   // a stored text asked for as a file
+                : Json(200, value);
         return FindElement(path) is { } element ? Json(200, element) : NotFound(path);
     }
 

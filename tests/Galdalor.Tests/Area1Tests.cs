@@ -89,9 +89,7 @@ namespace Galdalor.Tests
         [Fact]
         public void QueryStrings_AreBuiltFromTheGivenParameters()
         {
-            string Url(string script) => service.Run("try { " + script + " -Verbose 4>&1 } catch {}").Output
-                .Select(o => o.BaseObject).OfType<VerboseRecord>().Select(v => v.Message)
-                .First(m => m.Contains("Request URL")).Split('\n').First(l => l.StartsWith("Request URL"));
+            string Url(string script) => service.Urls(script).First();
 
             Assert.EndsWith("v2/discovery?requestId=7", Url("Get-NeDiscovery -Credential $proxy -RequestId 7"));
             Assert.EndsWith("utils/login?uid=admin&pwd=admin&xsrf=false&onlycheck=true",

@@ -124,8 +124,7 @@ namespace Galdalor.Tests
         [Fact]
         public void Area2_RemoveFlags_BecomeTheQueryString()
         {
-            string Url(string remove) => service.Run(remove + " -Verbose 4>&1").Output.Select(o => o.BaseObject.ToString())
-                .SelectMany(m => m.Split('\n')).Single(line => line.StartsWith("Request URL"));
+            string Url(string remove) => service.Urls(remove).Single();
             string NewPool(string name) => Text($"(New-NeVolumeGroup -Credential $embedded -SystemId 1 -Name {name} -RaidLevel raid1 -DiskDriveIds d1,d2).Id");
             string Copy() => Text($"(New-NeVolumeCopyJobs -Credential $embedded -SystemId 1 -SourceId {Volume} -TargetId a2t).Id");
 

@@ -20,12 +20,7 @@ namespace Galdalor.Tests
             return result.First;
         }
 
-        /// <summary>The request URL that a command writes to the verbose stream.</summary>
-        private string Url(string script)
-        {
-            var result = service.Run(script + " -Verbose 4>&1 | Where-Object { $_ -is [System.Management.Automation.VerboseRecord] } | ForEach-Object Message");
-            return ((string)result.First).Split('\n').Single(l => l.StartsWith("Request URL: "));
-        }
+        private string Url(string script) => service.Urls(script).Single();
 
         [Fact]
         public void J12_Hosts_CreateReadChangeMoveAndRemove()

@@ -178,11 +178,6 @@ namespace Galdalor.Tests
             Assert.EndsWith("member-volumes/vol-x?retainRepositories=true", Url($"Remove-NeCGMemberVolumes {E} -CgId cg-seed -VolumeRef vol-x -RetainRepositories $true"));
         }
 
-        /// <summary>The request URL a command sends, from its verbose trace.</summary>
-        private string Url(string command)
-        {
-            var line = Sent(command).Split('\n').First(l => l.StartsWith("Request URL: "));
-            return line.Substring(line.IndexOf(" - ") + 3).Trim();
-        }
+        private string Url(string command) => service.Urls(command).First();
     }
 }

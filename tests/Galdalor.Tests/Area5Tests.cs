@@ -17,15 +17,6 @@ namespace Galdalor.Tests
             this.service = service;
         }
 
-        /// <summary>The request URLs that a script's commands report with -Verbose.</summary>
-        private List<string> Urls(string script)
-        {
-            return service.Run($"try {{ {script} -Verbose 4>&1 }} catch {{ }}").Output
-                .Select(o => o.BaseObject).OfType<VerboseRecord>()
-                .Select(v => v.Message.Split('\n').First(l => l.StartsWith("Request URL: "))["Request URL: ".Length..])
-                .ToList();
-        }
-
         [Fact]
         public void J20_Hardware_ControllersDrivesInventoryAndIdentify()
         {
@@ -113,12 +104,12 @@ namespace Galdalor.Tests
         public void Statistics_IdsBecomeOneSegment_FiltersAQuery_LiveOnlyEmbedded()
         {
             var e = "GET - " + service.EmbeddedUrl + "v2/storage-systems/1/";
-            Assert.Equal(e + "drive-statistics/d1,d2?usecache=false", Urls("Get-NeDriveStatistics -Credential $embedded -SystemId 1 -Idlist d1,d2 -Usecache $false").Single());
-            Assert.Equal(e + "volume-statistics?usecache=true", Urls("Get-NeVolumeStatistics -Credential $embedded -SystemId 1 -Idlist $null").Single());
+            Assert.Equal(e + "drive-statistics/d1,d2?usecache=false", service.Urls("Get-NeDriveStatistics -Credential $embedded -SystemId 1 -Idlist d1,d2 -Usecache $false").Single());
+            Assert.Equal(e + "volume-statistics?usecache=true", service.Urls("Get-NeVolumeStatistics -Credential $embedded -SystemId 1 -Idlist $null").Single());
             Assert.Equal(e + "historical-statistics/raw/a,b?type=t&start=1&end=2&length=3",
-                Urls("Get-NeHistoricalStatisticsRaw -Credential $embedded -SystemId 1 -Idlist a,b -Type t -Start 1 -End 2 -Length 3").Single());
+                service.Urls("Get-NeHistoricalStatisticsRaw -Credential $embedded -SystemId 1 -Idlist a,b -Type t -Start 1 -End 2 -Length 3").Single());
             Assert.Equal(e + "historical-statistics/average?type=controller&length=60",
-                Urls("Get-NeHistoricalStatisticsAverage -Credential $embedded -SystemId 1 -Type controller -Length 60").Single());
+                service.Urls("Get-NeHistoricalStatisticsAverage -Credential $embedded -SystemId 1 -Type controller -Length 60").Single());
             var two = service.Run("Get-NeAnalysedDriveStatistics -Credential $embedded -SystemId 1 -Idlist d1,d2").Output;
             Assert.Equal(new[] { "d1", "d2" }, two.Select(o => (string)((dynamic)o.BaseObject).DiskId));
             Assert.Equal(ErrorCategory.InvalidOperation, service.Run("Get-NeLiveStatistics -Credential $proxy -SystemId 1").Error.CategoryInfo.Category);
@@ -127,12 +118,12 @@ namespace Galdalor.Tests
         [Fact]
         public void EventsFailuresMel_DefaultsGoIntoTheQuery()
         {
-            Assert.Equal("GET - " + service.ProxyUrl + "v2/events?lastKnown=-1&wait=30", Urls("Get-NeEvents -Credential $proxy").Single());
-            Assert.Equal("GET - " + service.EmbeddedUrl + "v2/storage-systems/1/failures?details=false", Urls("Get-NeFailures -Credential $embedded -SystemId 1").Single());
+            Assert.Equal("GET - " + service.ProxyUrl + "v2/events?lastKnown=-1&wait=30", service.Urls("Get-NeEvents -Credential $proxy").Single());
+            Assert.Equal("GET - " + service.EmbeddedUrl + "v2/storage-systems/1/failures?details=false", service.Urls("Get-NeFailures -Credential $embedded -SystemId 1").Single());
             Assert.Equal("GET - " + service.EmbeddedUrl + "v2/storage-systems/9/mel-events?startSequenceNumber=-1&count=100&critical=false&includeDebug=false",
-                Urls("Get-NeMelEvents -Credential $embedded -SystemId 9").Single());
+                service.Urls("Get-NeMelEvents -Credential $embedded -SystemId 9").Single());
             Assert.Equal("DELETE - " + service.EmbeddedUrl + "v2/storage-systems/9/mel-events?clearCache=false&resetMel=true",
-                Urls("Remove-NeMelEvents -Credential $embedded -SystemId 9").Single());
+                service.Urls("Remove-NeMelEvents -Credential $embedded -SystemId 9").Single());
         }
     }
 }

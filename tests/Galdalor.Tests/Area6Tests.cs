@@ -15,34 +15,6 @@ namespace Galdalor.Tests
             this.service = service;
         }
 
-        /// <summary>The request URL a command reports in its verbose output.</summary>
-        private string Url(string command)
-        {
-            var verbose = service.Run($"({command} -Verbose 4>&1 | Where-Object {{ $_ -is [System.Management.Automation.VerboseRecord] }}).Message");
-            var line = ((string)verbose.First).Split('\n').First(l => l.StartsWith("Request URL: "));
-            return line.Substring(line.IndexOf("/devmgr/") + "/devmgr/".Length);
-        }
-
-        /// <summary>Runs a test body in a temporary folder that is also the runspace's location, for
-        /// uploads and downloads.</summary>
-        private void InTempFolder(Action<string> body)
-        {
-            var dir = Directory.CreateTempSubdirectory("area6").FullName;
-            var old = Directory.GetCurrentDirectory();
-            service.Run($"Push-Location '{dir}'");
-            Directory.SetCurrentDirectory(dir);   // downloads land in the process's directory
-            try
-            {
-                body(dir);
-            }
-            finally
-            {
-                Directory.SetCurrentDirectory(old);
-                service.Run("Pop-Location");
-                Directory.Delete(dir, true);
-            }
-        }
-
         [Fact]
         public void J24_LocalUsers_SessionAndAuthenticationSettingsAreReadAndChanged()
         {
@@ -92,7 +64,7 @@ namespace Galdalor.Tests
         [Fact]
         public void J26_Certificates_UploadedListedRemovedAndConfigured()
         {
-            InTempFolder(dir =>
+            service.InTempFolder(dir =>
             {
                 var cert = Path.Combine(dir, "area6-server.crt");
                 File.WriteAllText(cert, "-----BEGIN CERTIFICATE-----\nAREA6\n-----END CERTIFICATE-----\n");
@@ -120,7 +92,7 @@ namespace Galdalor.Tests
         [Fact]
         public void J27_KeyManagement_CertificateUploadedReadRemovedAndKeysSet()
         {
-            InTempFolder(dir =>
+            service.InTempFolder(dir =>
             {
                 var cert = Path.Combine(dir, "area6-client.crt");
                 File.WriteAllText(cert, "-----BEGIN CERTIFICATE-----\nAREA6\n-----END CERTIFICATE-----\n");
@@ -160,14 +132,14 @@ namespace Galdalor.Tests
         [Fact]
         public void Area6_QueryStrings_FollowTheParametersAndTheirDefaults()
         {
-            Assert.Equal("v2/storage-systems/1/ldap/roles?allUsers=false", Url("Get-NeLdapRoles -Credential $embedded -SystemId 1"));
-            Assert.Equal("v2/storage-systems/1/ldap/roles", Url("Get-NeLdapRoles -Credential $embedded -SystemId 1 -AllUsers $null"));
+            Assert.Equal("v2/storage-systems/1/ldap/roles?allUsers=false", service.RequestPath("Get-NeLdapRoles -Credential $embedded -SystemId 1"));
+            Assert.Equal("v2/storage-systems/1/ldap/roles", service.RequestPath("Get-NeLdapRoles -Credential $embedded -SystemId 1 -AllUsers $null"));
             Assert.Equal("v2/storage-systems/1/audit-log?startRecordOrdinal=3&endDate=9&file=false",
-                Url("Get-NeAuditLog -Credential $embedded -SystemId 1 -StartRecordOrdinal 3 -EndDate 9"));
+                service.RequestPath("Get-NeAuditLog -Credential $embedded -SystemId 1 -StartRecordOrdinal 3 -EndDate 9"));
             Assert.Equal("v2/storage-systems/1/security-key/export?passPhrase=pp&fileName=k.slk",
-                Url("Get-NeSecurityKeyExport -Credential $embedded -SystemId 1 -PassPhrase pp -FileName k.slk"));
-            Assert.Equal("v2/certificates/storage-systems?filterType=all", Url("Get-NeCertificatesStorageSystem -Credential $proxy"));
-            Assert.Equal("v2/sslconfig/reset?reloadSSL=true", Url("Update-NeSslconfigReset -Credential $proxy"));
+                service.RequestPath("Get-NeSecurityKeyExport -Credential $embedded -SystemId 1 -PassPhrase pp -FileName k.slk"));
+            Assert.Equal("v2/certificates/storage-systems?filterType=all", service.RequestPath("Get-NeCertificatesStorageSystem -Credential $proxy"));
+            Assert.Equal("v2/sslconfig/reset?reloadSSL=true", service.RequestPath("Update-NeSslconfigReset -Credential $proxy"));
         }
 
         [Fact]
@@ -175,7 +147,7 @@ namespace Galdalor.Tests
         {
             var all = service.Run("Get-NeCertificatesRemoteServer -Credential $proxy").Output;
             Assert.Contains(all, c => ((dynamic)c.BaseObject).Alias == "remote-ca");
-            Assert.Equal("v2/certificates/remote-server/remote-ca", Url("Get-NeCertificatesRemoteServer -Credential $embedded -Alias remote-ca"));
+            Assert.Equal("v2/certificates/remote-server/remote-ca", service.RequestPath("Get-NeCertificatesRemoteServer -Credential $embedded -Alias remote-ca"));
             Assert.Equal("CN=Remote CA", (string)service.Run("Get-NeCertificatesRemoteServer -Credential $embedded -Alias remote-ca").First.SubjectDN);
             Assert.Contains("could not be found", service.Run("Get-NeCertificatesServer -Credential $proxy -Alias nothing").Error.Exception.Message);
         }

@@ -14,21 +14,12 @@ namespace Galdalor.Tests
             this.service = service;
         }
 
-        /// <summary>Runs a script with a fresh temp folder as $dir, as the runspace location and as the
-        /// process directory (where downloads land); both are put back and the folder removed after.</summary>
+        /// <summary>Runs a script with a fresh temp folder as $dir, the location and the process directory.</summary>
         private Result RunInTemp(string script)
         {
-            var dir = Directory.CreateTempSubdirectory("area7").FullName;
-            try
-            {
-                return service.Run($"$dir = '{dir}'; $old = [IO.Directory]::GetCurrentDirectory(); Push-Location $dir; " +
-                                   "[IO.Directory]::SetCurrentDirectory($dir); try { " + script +
-                                   " } finally { [IO.Directory]::SetCurrentDirectory($old); Pop-Location }");
-            }
-            finally
-            {
-                Directory.Delete(dir, true);
-            }
+            Result result = null;
+            service.InTempFolder(dir => result = service.Run($"$dir = '{dir}'; " + script));
+            return result;
         }
 
         private static void NoErrors(Result r) => Assert.True(r.Error == null, r.Error?.ToString());
@@ -249,25 +240,21 @@ namespace Galdalor.Tests
         [Fact]
         public void Area7_QueryStrings_HoldOnlyTheGivenParametersAndTheDefaults()
         {
-            var r = service.Run("""
-                function Url([scriptblock]$command) {
-                    $VerbosePreference = 'Continue'; $records = [System.Collections.Generic.List[object]]::new()
-                    try { & $command 4>&1 | ForEach-Object { $records.Add($_) } } catch { }
-                    ($records | Where-Object { $_ -is [System.Management.Automation.VerboseRecord] } | Select-Object -First 1).Message -replace '(?s)^.*Request URL: \w+ - \S*?/devmgr/(\S*).*$', '$1'
-                }
-                Url { Get-NeFirmwareEmbeddedFirmware -Credential $embedded }
-                Url { Get-NeFirmwareEmbeddedFirmware -Credential $embedded -CfwUpgrade $true -IncludeLogs $false }
-                Url { Get-NeServiceLogs -Credential $embedded -SystemId 1 }
-                Url { Get-NeEmbeddedServiceLogs -Credential $embedded -SystemId 1 -LoggerType mel -EndingRecord 9 }
-                Url { Update-NeSystemConfig -Credential $embedded -SystemId 1 -ApplyElements pools,volumes }
-                Url { Update-NeBatchSystemConfig -Credential $proxy -SourceSystemId 1 }
-                Url { Get-NeBatchSystemConfig -Credential $proxy -JobId batch-1 }
-                Url { Get-NeHealthCheck -Credential $proxy -RequestId 7 }
-                Url { Remove-NePremiumFeature -Credential $proxy -SystemId 1 -Capability snapshot }
-                Url { Update-NeUpgradeDownload -Credential $proxy -Force true }
-                Url { Get-NeFiles -Credential $proxy -AutoDelete $false }
-                """);
-            Assert.Equal(new object[]
+            var paths = new[]
+            {
+                "Get-NeFirmwareEmbeddedFirmware -Credential $embedded",
+                "Get-NeFirmwareEmbeddedFirmware -Credential $embedded -CfwUpgrade $true -IncludeLogs $false",
+                "Get-NeServiceLogs -Credential $embedded -SystemId 1",
+                "Get-NeEmbeddedServiceLogs -Credential $embedded -SystemId 1 -LoggerType mel -EndingRecord 9",
+                "Update-NeSystemConfig -Credential $embedded -SystemId 1 -ApplyElements pools,volumes",
+                "Update-NeBatchSystemConfig -Credential $proxy -SourceSystemId 1",
+                "Get-NeBatchSystemConfig -Credential $proxy -JobId batch-1",
+                "Get-NeHealthCheck -Credential $proxy -RequestId 7",
+                "Remove-NePremiumFeature -Credential $proxy -SystemId 1 -Capability snapshot",
+                "Update-NeUpgradeDownload -Credential $proxy -Force true",
+                "Get-NeFiles -Credential $proxy -AutoDelete $false",
+            }.Select(service.RequestPath);
+            Assert.Equal(new[]
             {
                 "v2/firmware/embedded-firmware",
                 "v2/firmware/embedded-firmware?cfwUpgrade=true&includeLogs=false",
@@ -280,7 +267,7 @@ namespace Galdalor.Tests
                 "v2/storage-systems/1/premium-feature?capability=snapshot",
                 "v2/upgrade/download?force=true",
                 "v2/files/?auto-delete=false",
-            }, r.Output.Select(o => o.BaseObject));
+            }, paths);
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -39,15 +37,11 @@ namespace Galdalor.Tests
 
         private string Start(bool embedded)
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var service = new StandInService(port, embedded, User, Password,
+            var service = new StandInService(StandInService.FreePort(), embedded, User, Password,
                 Path.Combine(AppContext.BaseDirectory, "seed.json"));
             service.Start();
             services.Add(service);
-            return $"http://localhost:{port}/devmgr/";
+            return service.BaseUrl;
         }
 
         /// <summary>Runs a script in the module's runspace; a terminating error is kept, not thrown.</summary>
@@ -67,6 +61,38 @@ namespace Galdalor.Tests
             }
             result.Errors = ps.Streams.Error.ToList();
             return result;
+        }
+
+        /// <summary>The request URLs ("VERB - url") that a script's commands write with -Verbose; an error after them is ignored.</summary>
+        public List<string> Urls(string script) => Run($"try {{ {script} -Verbose 4>&1 }} catch {{ }}").Output
+            .Select(o => o.BaseObject).OfType<VerboseRecord>().Select(v => v.Message)
+            .Select(m => m.Split('\n').First(l => l.StartsWith("Request URL: "))["Request URL: ".Length..]).ToList();
+
+        /// <summary>The path after /devmgr/ of the first request that a script sends.</summary>
+        public string RequestPath(string script)
+        {
+            var url = Urls(script).First();
+            return url[(url.IndexOf("/devmgr/") + "/devmgr/".Length)..];
+        }
+
+        /// <summary>Runs a test body in a temporary folder that is also the runspace's location and the
+        /// process's directory (where downloads land); both are put back and the folder removed after.</summary>
+        public void InTempFolder(Action<string> body)
+        {
+            var dir = Directory.CreateTempSubdirectory("galdalor").FullName;
+            var old = Directory.GetCurrentDirectory();
+            Run($"Push-Location '{dir}'");
+            Directory.SetCurrentDirectory(dir);
+            try
+            {
+                body(dir);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(old);
+                Run("Pop-Location");
+                Directory.Delete(dir, true);
+            }
         }
 
         public void Dispose()

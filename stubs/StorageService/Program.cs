@@ -9,7 +9,9 @@
 //   GET    <path>                    the stored value, or the element of the collection at the
 //                                    parent path whose id (else name, else label) is the last segment;
 //                                    a stored text asked for as application/octet-stream is a file
-//   POST   <path>  JSON              adds to a collection, merges into an object, or stores the body;
+//   POST   <path>  JSON              adds to a collection (its id also under each name that holds the
+//                                    id in every element, such as folderId), merges into an object,
+//                                    or stores the body;
 //                                    the value stored at "POST <path>", if any, answers instead;
 //                                    a list posted to key-values/<key> is kept as {key, valueList}
 //   POST   <path>  multipart         stores each file part in the collection at <path>; where an
@@ -259,7 +261,13 @@ public sealed class StandInService : IDisposable
         if (current is JsonArray collection)   // add an element, keeping the body's own id
         {
             if (value == null) return Json(200, collection);
-            if (value is JsonObject added && added["id"] == null) added["id"] = Guid.NewGuid().ToString("N");
+            if (value is JsonObject added)   // the id also under each name that holds it in every element, e.g. folderId
+            {
+                added["id"] ??= Guid.NewGuid().ToString("N");
+                var holders = collection.OfType<JsonObject>().Where(e => e["id"] != null).ToList();
+                foreach (string key in holders.FirstOrDefault()?.Select(m => m.Key).ToList() ?? new())
+                    if (key != "id" && holders.All(e => JsonNode.DeepEquals(e[key], e["id"]))) added[key] ??= added["id"]!.DeepClone();
+            }
             collection.Add(value);
             return Json(200, value);
         }

@@ -77,12 +77,14 @@ namespace Galdalor.Tests
             var folder = First("$r = New-Object GaldaLor.PowerShell.TO.Rule -Property @{RuleType='equals'; Key='site'; Value='lab'}; " +
                                "New-NeFolder -Credential $proxy -Name a1folder -Rules $r -StorageSystemIds 1");
             Assert.Equal("lab", (string)folder.Rules[0].Value);
-            Assert.Equal("a1folder", (string)First("(Get-NeFolder -Credential $proxy -FolderId a1folder).Name"));
+            string id = folder.FolderId;
+            Assert.False(string.IsNullOrEmpty(id));
+            Assert.Equal("a1folder", (string)First($"(Get-NeFolder -Credential $proxy -FolderId {id}).Name"));
             Assert.Contains("a1folder", service.Run("(Get-NeFolder -Credential $proxy).Name").Output.Select(o => (string)o.BaseObject));
-            Assert.Equal(2, (int)First("(Update-NeFolder -Credential $proxy -FolderId a1folder -Name a1renamed -StorageSystemIds 1,2).StorageSystemIds.Count"));
-            Assert.Equal("2", (string)First("(Get-NeFolder -Credential $proxy -FolderId a1renamed).StorageSystemIds[1]"));
+            Assert.Equal(2, (int)First($"(Update-NeFolder -Credential $proxy -FolderId {id} -Name a1renamed -StorageSystemIds 1,2).StorageSystemIds.Count"));
+            Assert.Equal("2", (string)First($"(Get-NeFolder -Credential $proxy -FolderId {id}).StorageSystemIds[1]"));
             Assert.Equal("1", (string)First("Get-NeFolderStorageDevices -Credential $proxy -FolderId f1"));
-            Assert.Null(service.Run("Remove-NeFolder -Credential $proxy -FolderId a1renamed").Error);
+            Assert.Null(service.Run($"Remove-NeFolder -Credential $proxy -FolderId {id}").Error);
             Assert.DoesNotContain("a1renamed", service.Run("(Get-NeFolder -Credential $proxy).Name").Output.Select(o => (string)o.BaseObject));
         }
 

@@ -216,8 +216,9 @@ namespace Galdalor.Tests
                 Update-NeConfig -Credential $proxy -ConfigItems @($item) -FileName hosts35.csv -SkipHeader $true | Out-Null
                 (Get-NeConfig -Credential $proxy).FileName
                 Remove-NeConfig -Credential $proxy
-                (Update-NeBatchSystemConfig -Credential $proxy -SourceSystemId 1 -TargetSystemIds 2 -ConfigurationElements hosts) -ne $null
-                (Get-NeBatchSystemConfig -Credential $proxy -JobId batch-1 -IncludeDetail $true).SourceSystemId
+                $job = (Update-NeBatchSystemConfig -Credential $proxy -SourceSystemId 1 -TargetSystemIds 2 -ConfigurationElements hosts).JobId
+                [bool]$job
+                (Get-NeBatchSystemConfig -Credential $proxy -JobId $job -IncludeDetail $true).SourceSystemId
                 """);
             NoErrors(config);
             Assert.Equal(new object[] { "hosts.csv: no errors", "hosts35.csv", true, "1" }, config.Output.Select(o => o.BaseObject));

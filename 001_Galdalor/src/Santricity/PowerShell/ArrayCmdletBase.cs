@@ -108,9 +108,9 @@ namespace Galdalor.Santricity.PowerShell
             if (Credential == null)
             {
                 var creds = CredentialHelper.GetCredentials(Environment.MachineName, StorageType.Cmode);
-                // This is terminating, so the loop below only runs when at least one cached
-                // credential exists.
-                if (creds.Length == 0)
+                // When no pipeline input is expected this is terminating. Otherwise a credential
+                // may still arrive from the pipeline, so the check is left to the later login.
+                if (creds.Length == 0 && !MyInvocation.ExpectingInput)
                 {
                     var Ex = GaldaLorPowerShellException.NewGaldaLorPowerShellException(
                         "There is not a credential passed to the cmdlet and there are no credentials in cache.  Please generate a credential and rerun.",

@@ -8,7 +8,7 @@ namespace Galdalor.Santricity.PowerShell
     /// <summary>
     ///     Defines a simple base class for all cmdlets. Cmdlets derive from this class and implement custom code.
     /// </summary>
-    public abstract class CmdletBase : Cmdlet
+    public abstract class CmdletBase : PSCmdlet
     {
         /// <summary>
         /// Prefix shared by every cmdlet noun here, so "Get-" + ESeriesPrefix + "About" gives the

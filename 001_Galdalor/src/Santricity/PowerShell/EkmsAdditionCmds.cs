@@ -460,7 +460,7 @@ namespace Galdalor.Santricity.PowerShell
 
         /// <summary>
         /// Builds "?passPhrase=value" when a pass phrase is given, and an empty string otherwise.
-        /// The value is appended exactly as supplied.
+        /// The value is URL-encoded before it is appended.
         /// </summary>
         private string GetExtraParams(string passPhrase)
         {
@@ -470,7 +470,7 @@ namespace Galdalor.Santricity.PowerShell
             if (passPhrase != null)
             {
                 vTemp += "&passPhrase=" +
-                    passPhrase;
+                    Uri.EscapeDataString(passPhrase);
             }
 
 
@@ -480,8 +480,8 @@ namespace Galdalor.Santricity.PowerShell
             }
             else
             {
-                // Only the first "&" becomes "?". An "&" that appears inside the pass phrase is
-                // kept in the string.
+                // Only the first "&" becomes "?". An "&" inside the pass phrase is already
+                // encoded, so it is not affected.
                 Regex regex = new Regex("&");
                 string vString = regex.Replace(vTemp, "?", 1);
                 return vString;

@@ -138,7 +138,7 @@ namespace Galdalor.Tests
                 service.RequestPath("Get-NeAuditLog -Credential $embedded -SystemId 1 -StartRecordOrdinal 3 -EndDate 9"));
             Assert.Equal("v2/storage-systems/1/security-key/export?passPhrase=pp&fileName=k.slk",
                 service.RequestPath("Get-NeSecurityKeyExport -Credential $embedded -SystemId 1 -PassPhrase pp -FileName k.slk"));
-            Assert.Equal("v2/certificates/storage-systems?filterType=all", service.RequestPath("Get-NeCertificatesStorageSystem -Credential $proxy"));
+            Assert.Equal("v2/certificates/storage-systems?filterType=any", service.RequestPath("Get-NeCertificatesStorageSystem -Credential $proxy"));
             Assert.Equal("v2/sslconfig/reset?reloadSSL=true", service.RequestPath("Update-NeSslconfigReset -Credential $proxy"));
         }
 

@@ -383,16 +383,16 @@ namespace Galdalor.Santricity.PowerShell
 
             System.Text.RegularExpressions.Regex regex;
             regex = new System.Text.RegularExpressions.Regex("&");
-            // The first '&' becomes '?'. For example, "&filterType=all" becomes "?filterType=all".
+            // The first '&' becomes '?'. For example, "&filterType=any" becomes "?filterType=any".
             string boundRegex = regex.Replace(returnString, "?", 1);
             return boundRegex;
         }
 
         /// <summary>
-        /// Defaults to "all", so "?filterType=all" is sent unless the caller passes $null. With
+        /// Defaults to "any", so "?filterType=any" is sent unless the caller passes $null. With
         /// $null the query is dropped entirely.
         /// </summary>
-        private string filterType = @"all";
+        private string filterType = @"any";
     }
 
     /// Export certificate corresponding to the SHA-256 fingerprint in PEM form.

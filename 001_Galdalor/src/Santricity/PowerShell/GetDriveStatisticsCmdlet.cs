@@ -58,9 +58,9 @@ namespace Galdalor.Santricity.PowerShell
             String cmdName = "Get-NeDriveStatistics";
 
             String returnObject = "";
-            // Idlist starts as an empty list, so this branch runs unless Idlist is explicitly set
-            // to null.
-            if(SystemId != null && Idlist != null)
+            // Idlist starts as an empty list, so this branch runs only when drive ids are
+            // supplied.
+            if(SystemId != null && Idlist != null && Idlist.Count > 0)
             {
                 // The result is deserialized as a list of DiskIOStats.
                 returnObject = ExecuteApi(cmdName, "v2/storage-systems/"+SystemId+"/drive-statistics/"+ (String.Join(",", Idlist))+GetExtraParams(Usecache), "GET", "application/json", "application/json",ArrayCmdletBase.mode, null, GetDriveStatisticsCmdlet.ResponeValueMeanings);

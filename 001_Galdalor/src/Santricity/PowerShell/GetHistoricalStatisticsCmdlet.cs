@@ -31,8 +31,7 @@ namespace Galdalor.Santricity.PowerShell
         }
         
         /// <summary>
-        /// Empty by default, so the first branch runs with an empty id segment unless Idlist is set
-        /// to null.
+        /// Empty by default; the first branch runs only when Idlist has entries.
         /// </summary>
         private List<string> idlist = new List<string>();
 
@@ -77,9 +76,8 @@ namespace Galdalor.Santricity.PowerShell
             String cmdName = "Get-NeHistoricalStatistics";
 
             String returnObject = "";
-            // Parsed as (SystemId && Idlist) || Type || Start || End; with the defaults, a set
-            // SystemId always takes this branch.
-            if(SystemId != null && Idlist != null || Type != null || Start != null || End != null)
+            // Takes this branch only when SystemId is set and Idlist has entries.
+            if(SystemId != null && Idlist != null && Idlist.Count > 0)
             {
                 returnObject = ExecuteApi(cmdName, "v2/storage-systems/"+SystemId+"/historical-statistics/"+ (String.Join(",", Idlist))+GetExtraParams(Type, Start, End), "GET", "application/json", "application/json",ArrayCmdletBase.mode, null, GetHistoricalStatisticsCmdlet.ResponeValueMeanings);
                 this.WriteResponse<HistoricalStatsResponse>(returnObject);

@@ -34,10 +34,9 @@ namespace Galdalor.Santricity.PowerShell
         }
         
         /// <summary>
-        /// Starts as an empty list, not null, so when Idlist is not given the first branch still
-        /// runs and the path ends in a bare trailing slash.
+        /// Starts as null, so when Idlist is not given the plain raw endpoint is used.
         /// </summary>
-        private List<string> idlist = new List<string>();
+        private List<string> idlist = null;
 
         [Parameter(Mandatory = false)]
         public List<string> Idlist
@@ -88,9 +87,8 @@ namespace Galdalor.Santricity.PowerShell
             String cmdName = "Get-NeHistoricalStatisticsRaw";
 
             String returnObject = "";
-            // && binds tighter than ||, so this reads (SystemId and Idlist) or any filter; because
-            // Idlist defaults to an empty list, this branch is taken whenever SystemId is set.
-            if(SystemId != null && Idlist != null || Type != null || Start != null || End != null || Length != null)
+            // This branch is taken only when Idlist is given.
+            if(Idlist != null && (SystemId != null || Type != null || Start != null || End != null || Length != null))
             {
                 // Ids are joined with commas into one path segment, e.g. ["1","2"] gives
                 // ".../raw/1,2".

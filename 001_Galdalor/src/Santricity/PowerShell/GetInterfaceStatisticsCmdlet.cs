@@ -31,8 +31,7 @@ namespace Galdalor.Santricity.PowerShell
         }
         
         /// <summary>
-        /// Starts empty, so unless set to null the id path is used, and it may end in
-        /// "interface-statistics/".
+        /// Starts empty; the id path is used only when at least one id is given.
         /// </summary>
         private List<string> idlist = new List<string>();
 
@@ -62,7 +61,7 @@ namespace Galdalor.Santricity.PowerShell
             String cmdName = "Get-NeInterfaceStatistics";
 
             String returnObject = "";
-            if(SystemId != null && Idlist != null)
+            if(SystemId != null && Idlist != null && Idlist.Count > 0)
             {
                 // Ids are comma-joined into one segment, e.g. ["a","b"] gives
                 // ".../interface-statistics/a,b".

@@ -75,17 +75,17 @@ namespace Galdalor.Santricity.PowerShell
 
         /// <summary>
         /// Builds "?uid=a&amp;pwd=b&amp;xsrf=false&amp;onlycheck=false" from the non-null values;
-        /// null values are left out. Values are appended without URL encoding, so an '&amp;' or '='
-        /// inside a value splits the parameter.
+        /// null values are left out. The uid and pwd values are URL encoded; xsrf is appended
+        /// as given.
         /// </summary>
         private string GetExtraParams(string uid, string pwd, string xsrf, bool? onlycheck)
         {
             //command params
             String paramsUrl = "";
             if (uid != null)
-                paramsUrl = paramsUrl + "&uid=" +uid;
+                paramsUrl = paramsUrl + "&uid=" +Uri.EscapeDataString(uid);
             if (pwd != null)
-                paramsUrl = paramsUrl + "&pwd=" +pwd;
+                paramsUrl = paramsUrl + "&pwd=" +Uri.EscapeDataString(pwd);
             if (xsrf != null)
                 paramsUrl = paramsUrl + "&xsrf=" +xsrf;
             // bool.ToString gives "True"/"False"; it is lowered to "true"/"false" for the query

@@ -65,8 +65,8 @@ namespace Galdalor.Santricity.PowerShell
             String extraParams = "";
             if(passPhrase != null)
             {
-                // The pass phrase is placed in the URL query as is, without encoding.
-                extraParams += "&passPhrase=" + passPhrase;
+                // The pass phrase is placed in the URL query, percent-encoded.
+                extraParams += "&passPhrase=" + Uri.EscapeDataString(passPhrase);
             }
             if(fileName != null)
             {

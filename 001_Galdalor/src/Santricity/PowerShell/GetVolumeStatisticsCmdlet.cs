@@ -58,9 +58,9 @@ namespace Galdalor.Santricity.PowerShell
             String cmdName = "Get-NeVolumeStatistics";
 
             String returnObject = "";
-            // Idlist defaults to an empty list, so the id path form is the usual one and the
-            // joined segment may be empty.
-            if(SystemId != null && Idlist != null)
+            // Idlist defaults to an empty list, so the id path form is used only when ids are
+            // given.
+            if(SystemId != null && Idlist != null && Idlist.Count > 0)
             {
                 // Ids are comma-joined, e.g. ["3","7"] gives
                 // ".../volume-statistics/3,7?usecache=true".

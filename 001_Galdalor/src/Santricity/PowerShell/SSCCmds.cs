@@ -542,8 +542,8 @@ namespace Galdalor.Santricity.PowerShell
         };
         private string systemId;
         /// <summary>
-        /// Idlist starts as an empty list, so the second branch below runs only when a null list is
-        /// bound to it explicitly.
+        /// Idlist starts as an empty list, so the second branch below runs unless at least one ID
+        /// is bound to it.
         /// </summary>
         private List<string> idlist = new List<string>();
 
@@ -570,8 +570,8 @@ namespace Galdalor.Santricity.PowerShell
             string sCmdlet = "Get-NeAnalysedDriveStatistics";
 
             string vResult = "";
-            // Because Idlist defaults to an empty list, this branch is the one normally taken.
-            if (SystemId != null && Idlist != null)
+            // This branch is taken only when at least one ID is given.
+            if (SystemId != null && Idlist != null && Idlist.Count > 0)
             {
                 // The IDs are joined with commas into one path segment. For example, ["a","b"]
                 // gives ".../analysed-drive-statistics/a,b". An empty list joins to "" and leaves
@@ -619,8 +619,8 @@ namespace Galdalor.Santricity.PowerShell
         };
         private string systemId;
         /// <summary>
-        /// Idlist starts as an empty list, so the path branch with IDs is taken unless null is
-        /// passed explicitly.
+        /// Idlist starts as an empty list, so the path branch with IDs is taken only when at least
+        /// one ID is passed.
         /// </summary>
         private List<string> idlist = new List<string>();
 
@@ -647,7 +647,7 @@ namespace Galdalor.Santricity.PowerShell
             string sCmdlet = "Get-NeAnalysedInterfaceStatistics";
 
             string vResult = "";
-            if (SystemId != null && Idlist != null)
+            if (SystemId != null && Idlist != null && Idlist.Count > 0)
             {
                 // For example, the IDs ["x","y"] become the single path segment "x,y". An empty
                 // list leaves the path ending in "/".

@@ -69,7 +69,7 @@ namespace Galdalor.Santricity.PowerShell
             String extraParams = "";
             if(passPhrase != null)
             {
-                extraParams += "&passPhrase=" + passPhrase;
+                extraParams += "&passPhrase=" + Uri.EscapeDataString(passPhrase);
             }
 
             if (extraParams.Equals(""))

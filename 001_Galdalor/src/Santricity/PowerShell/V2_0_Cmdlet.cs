@@ -238,9 +238,8 @@ namespace Galdalor.Santricity.PowerShell
 			// the raw body as a string; without one it lists the available bundles as JSON.
 			if (Filename != null)
 			{
-			// Filename is interpolated into the path as given, so it must be a single path
-			// segment.
-			output = ExecuteApi(cmdletName, $"v2/device-asup/logs/{Filename}", "GET", "application/json", "application/octet-stream", mode, null, ResponeValueMeanings);
+			// Filename is passed as the "filename" query parameter, as given.
+			output = ExecuteApi(cmdletName, $"v2/device-asup/logs?filename={Filename}", "GET", "application/json", "application/octet-stream", mode, null, ResponeValueMeanings);
 				WriteResponse<string>(output);
 			}
 			else

@@ -296,10 +296,10 @@ namespace Galdalor.Santricity.RestClient {
 
                 //Calculate Total Lengths
                 long totalLength = startItemBytes.Length + endItemBytes.Length;
-                // One extra start marker is counted when there are two or more values. For
+                // One extra start marker is counted for each value after the first. For
                 // example, one file plus one field gives two start markers.
                 if (numValues > 1) {
-                    totalLength += startItemBytes.Length;
+                    totalLength += startItemBytes.Length * (numValues - 1);
                 }
                 totalLength += AllFilesLength;
                 webRequest.ContentLength = totalLength;
@@ -308,9 +308,9 @@ namespace Galdalor.Santricity.RestClient {
                 try {
                     requestStream.Write(startItemBytes, 0, startItemBytes.Length);
 
-                    // A second start marker is written before the second file.
+                    // A start marker is written before each file after the first.
                     for (int i = 0; i < files.Count; i++) {
-                        if (i == 1) {
+                        if (i > 0) {
                             requestStream.Write(startItemBytes, 0, startItemBytes.Length);
                         }
 
@@ -329,10 +329,12 @@ namespace Galdalor.Santricity.RestClient {
                     }
 
                     //Write forms
-                    if (forms.Count > 0) { 
-                        requestStream.Write(startItemBytes, 0, startItemBytes.Length);
-                    }
+                    Boolean firstPart = files.Count == 0;
                     foreach(KeyValuePair<string, byte[]> form in forms) {
+                        if (!firstPart) {
+                            requestStream.Write(startItemBytes, 0, startItemBytes.Length);
+                        }
+                        firstPart = false;
                         requestStream.Write(forms[form.Key], 0, forms[form.Key].Length);
                     }
                     
@@ -527,7 +529,13 @@ namespace Galdalor.Santricity.RestClient {
                             // For a 404 with status text "Not Found", GetResponseBody throws the
                             // not-found exception before any parsing.
                             string content = GetResponseBody(response);
-                            WebServiceError error = JsonConvert.DeserializeObject<WebServiceError>(content);
+                            if (content == null && values[0].Trim() == "application/json") {
+                                content = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                            }
+                            WebServiceError error = content == null ? null : JsonConvert.DeserializeObject<WebServiceError>(content);
+                            if (error == null) {
+                                throw GaldaLorPowerShellException.NewGaldaLorPowerShellException(meaning, Ex, response.StatusCode, webRequest);
+                            }
                             throw GaldaLorPowerShellException.NewGaldaLorPowerShellException(error.ErrorMessage, Ex, error.Retcode, webRequest);
                     }
                 }

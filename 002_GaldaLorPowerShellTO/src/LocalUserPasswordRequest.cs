@@ -48,7 +48,7 @@ namespace GaldaLor.PowerShell.TO
             sb.Append("class LocalUserPasswordRequest {\n");
             // A null user name prints as an empty value after the label.
             sb.Append("  UserName: ").Append(UserName).Append("\n");
-            sb.Append("  NewPassword: ").Append(NewPassword).Append("\n");
+            sb.Append("  NewPassword: ").Append(NewPassword == null ? null : "********").Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

@@ -56,7 +56,7 @@ namespace GaldaLor.PowerShell.TO
             var sb = new StringBuilder();
             sb.Append("class LoginRequest {\n");
             sb.Append("  UserId: ").Append(UserId).Append("\n");
-            sb.Append("  Password: ").Append(Password).Append("\n");
+            sb.Append("  Password: ").Append(Password == null ? null : "********").Append("\n");
             // A null flag prints an empty value, and a set flag prints "True" or "False".
             sb.Append("  XsrfProtected: ").Append(XsrfProtected).Append("\n");
             sb.Append("}\n");

@@ -57,11 +57,9 @@ namespace Galdalor.Santricity.PowerShell
             String cmdName = "Get-NeLiveStatistics";
 
             String returnObject = "";
-            // Parsed as (SystemId && Idlist) || Type; with the default empty Idlist this branch
-            // runs whenever SystemId is set.
-            if(SystemId != null && Idlist != null|| Type != null)
+            // Takes this branch only when SystemId is set and Idlist has entries.
+            if(SystemId != null && Idlist != null && Idlist.Count > 0)
             {
-                // An empty Idlist gives a path ending in "live-statistics/" followed by the query.
                 returnObject = ExecuteApi(cmdName, "v2/storage-systems/"+SystemId+"/live-statistics/"+ (String.Join(",", Idlist))+GetExtraParams(Type), "GET", "application/json", "application/json",ArrayCmdletBase.mode, null, GetLiveStatisticsCmdlet.ResponeValueMeanings);
                 this.WriteResponse<RawStatsResponse>(returnObject);
             }else if(SystemId != null || Type!=null)

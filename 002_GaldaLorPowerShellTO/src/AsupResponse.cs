@@ -197,8 +197,8 @@ WEEKLY - Every week on a fixed weekday and time */
             sb.Append("  DestinationSmtpAddr: ").Append(DestinationSmtpAddr).Append("\n");
             sb.Append("  ScheduleType: ").Append(ScheduleType).Append("\n");
             sb.Append("  Sequence: ").Append(Sequence).Append("\n");
-            // Every member is written into this text, including AuthPassword.
-            sb.Append("  AuthPassword: ").Append(AuthPassword).Append("\n");
+            // Every member is written into this text; AuthPassword is masked.
+            sb.Append("  AuthPassword: ").Append(AuthPassword == null ? null : "********").Append("\n");
             sb.Append("  MailServer: ").Append(MailServer).Append("\n");
             sb.Append("}\n");
             return sb.ToString();

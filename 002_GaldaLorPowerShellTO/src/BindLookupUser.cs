@@ -50,7 +50,7 @@ namespace GaldaLor.PowerShell.TO
             // value prints as an empty field.
             var sb = new StringBuilder();
             sb.Append("class BindLookupUser {\n");
-            sb.Append("  Password: ").Append(Password).Append("\n");
+            sb.Append("  Password: ").Append(Password == null ? null : "********").Append("\n");
             sb.Append("  User: ").Append(User).Append("\n");
             sb.Append("}\n");
             return sb.ToString();

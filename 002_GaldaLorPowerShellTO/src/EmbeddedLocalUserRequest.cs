@@ -44,7 +44,7 @@ namespace GaldaLor.PowerShell.TO {
         public override string ToString() {
           var sb = new StringBuilder();
           sb.Append("class EmbeddedLocalUserRequest {\n");
-          sb.Append("  CurrentAdminPassword: ").Append(CurrentAdminPassword).Append("\n");
+          sb.Append("  CurrentAdminPassword: ").Append(CurrentAdminPassword == null ? null : "********").Append("\n");
           // The list prints as its type name rather than the individual updates.
           sb.Append("  Updates: ").Append(Updates).Append("\n");
           sb.Append("}\n");

@@ -44,7 +44,7 @@ namespace GaldaLor.PowerShell.TO {
           sb.Append("class EnableDisableEkmsRequest {\n");
           // A null option prints as an empty value.
           sb.Append("  EkmsOption: ").Append(EkmsOption).Append("\n");
-          sb.Append("  PassPhrase: ").Append(PassPhrase).Append("\n");
+          sb.Append("  PassPhrase: ").Append(PassPhrase == null ? null : "********").Append("\n");
           sb.Append("}\n");
           return sb.ToString();
         }

@@ -72,7 +72,7 @@ namespace GaldaLor.PowerShell.TO
             sb.Append("class IscsiTargetResponse {\n");
             sb.Append("  Iqn: ").Append(Iqn).Append("\n");
             sb.Append("  AuthMethod: ").Append(AuthMethod).Append("\n");
-            sb.Append("  ChapSecret: ").Append(ChapSecret).Append("\n");
+            sb.Append("  ChapSecret: ").Append(ChapSecret == null ? null : "********").Append("\n");
             sb.Append("  Alias: ").Append(Alias).Append("\n");
             sb.Append("}\n");
             return sb.ToString();

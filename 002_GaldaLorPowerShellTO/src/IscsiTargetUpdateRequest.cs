@@ -72,9 +72,7 @@ namespace GaldaLor.PowerShell.TO
             
             sb.Append("  EnableChapAuthentication: ").Append(EnableChapAuthentication).Append("\n");
             
-            // ToString writes the CHAP secret as plain text, so this string should not reach logs
-            // meant for others.
-            sb.Append("  ChapSecret: ").Append(ChapSecret).Append("\n");
+            sb.Append("  ChapSecret: ").Append(ChapSecret == null ? null : "********").Append("\n");
             
             sb.Append("}\n");
             return sb.ToString();

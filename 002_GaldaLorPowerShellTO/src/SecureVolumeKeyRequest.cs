@@ -56,7 +56,7 @@ namespace GaldaLor.PowerShell.TO
 			// A null SetLockKey appends nothing, leaving the label empty; true or false prints as
 			// "True" or "False".
 			sb.Append("  SetLockKey: ").Append(SetLockKey).Append("\n");
-			sb.Append("  PassPhrase: ").Append(PassPhrase).Append("\n");
+			sb.Append("  PassPhrase: ").Append(PassPhrase == null ? null : "********").Append("\n");
 			sb.Append("}\n");
 			return sb.ToString();
 		}

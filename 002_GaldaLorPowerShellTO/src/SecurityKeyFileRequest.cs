@@ -35,7 +35,7 @@ namespace GaldaLor.PowerShell.TO {
       sb.Append("class SecurityKeyFileRequest {\n");
       
       sb.Append("  FileName: ").Append(FileName).Append("\n");
-      sb.Append("  PassPhrase: ").Append(PassPhrase).Append("\n");
+      sb.Append("  PassPhrase: ").Append(PassPhrase == null ? null : "********").Append("\n");
       sb.Append("}\n");
       return sb.ToString();
     }

@@ -99,8 +99,8 @@ namespace GaldaLor.PowerShell.TO {
       sb.Append("  ControllerAddresses: ").Append(ControllerAddresses).Append("\n");
       sb.Append("  MetaTags: ").Append(MetaTags).Append("\n");
       sb.Append("  Validate: ").Append(Validate).Append("\n");
-      // The Password value is written verbatim into the summary string, like every other field.
-      sb.Append("  Password: ").Append(Password).Append("\n");
+      // The Password value is masked in the summary string.
+      sb.Append("  Password: ").Append(Password == null ? null : "********").Append("\n");
       sb.Append("  Id: ").Append(Id).Append("\n");
       sb.Append("  EnableTrace: ").Append(EnableTrace).Append("\n");
       sb.Append("}\n");

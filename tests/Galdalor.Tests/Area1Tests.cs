@@ -97,6 +97,7 @@ namespace Galdalor.Tests
             Assert.EndsWith("utils/login?uid=admin&pwd=admin&xsrf=false&onlycheck=true",
                 Url("Get-NeLogin -Credential $proxy -Uid admin -Pwd admin -Onlycheck $true"));
             Assert.EndsWith("utils/login?xsrf=false&onlycheck=false", Url("Get-NeLogin -Credential $proxy"));
+            Assert.EndsWith("utils/login?uid=admin&pwd=p%26w%2Bx&xsrf=false&onlycheck=false", Url("Get-NeLogin -Credential $proxy -Uid admin -Pwd 'p&w+x'"));
             Assert.Contains("not valid", service.Run("Get-NeLogin -Credential $proxy").Error.Exception.Message);
         }
 

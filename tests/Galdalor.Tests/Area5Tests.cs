@@ -106,6 +106,7 @@ namespace Galdalor.Tests
             var e = "GET - " + service.EmbeddedUrl + "v2/storage-systems/1/";
             Assert.Equal(e + "drive-statistics/d1,d2?usecache=false", service.Urls("Get-NeDriveStatistics -Credential $embedded -SystemId 1 -Idlist d1,d2 -Usecache $false").Single());
             Assert.Equal(e + "volume-statistics?usecache=true", service.Urls("Get-NeVolumeStatistics -Credential $embedded -SystemId 1 -Idlist $null").Single());
+            Assert.Equal(e + "drive-statistics?usecache=true", service.Urls("Get-NeDriveStatistics -Credential $embedded -SystemId 1").Single());
             Assert.Equal(e + "historical-statistics/raw/a,b?type=t&start=1&end=2&length=3",
                 service.Urls("Get-NeHistoricalStatisticsRaw -Credential $embedded -SystemId 1 -Idlist a,b -Type t -Start 1 -End 2 -Length 3").Single());
             Assert.Equal(e + "historical-statistics/average?type=controller&length=60",

@@ -285,6 +285,7 @@ namespace Galdalor.Tests
             Assert.Equal("RC_11800000.dlp", r.Output[1].BaseObject);
             Assert.Equal("FileInfo", r.Output[2].BaseObject);
             Assert.Contains("\"fileSize\":2048", (string)r.Output[3].BaseObject);
+            Assert.Equal("v2/device-asup/logs?filename=bundle-1.7z", service.RequestPath("Get-NeAsupConfigLogs -Credential $embedded -Filename bundle-1.7z"));
 
             foreach (var wrong in new[] { "Get-NeAsup -Credential $embedded", "Get-NeCfwUpgrade -Credential $embedded -SystemId 1",
                                           "Get-NeAsupConfig -Credential $proxy", "Get-NeSystemConfig -Credential $proxy -SystemId 1" })

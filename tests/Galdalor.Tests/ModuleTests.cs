@@ -39,6 +39,7 @@ namespace Galdalor.Tests
             var empty = service.Run("Get-NeAbout");
             Assert.Equal(ErrorCategory.PermissionDenied, empty.Error.CategoryInfo.Category);
             Assert.Contains("no credentials in cache", empty.Error.Exception.Message);
+            Assert.True((bool)service.Run("($proxy | Get-NeAbout).RunningAsProxy").First);
 
             Assert.False((bool)service.Run("(Get-NeAbout -Credential $embedded).RunningAsProxy").First);
             var cached = service.Run($"Get-NeCredential -CredentialName {Environment.MachineName}").First;

@@ -136,38 +136,38 @@ namespace  GaldaLor.PowerShell.TO {
         
 
         /// <summary>
-        /// Text dump of every member, one per line, in declaration order. The (object) casts route
-        /// through Append(object), so a null member prints as an empty value rather than failing.
+        /// Text dump of every member, one per line, in declaration order. A null member prints as an
+        /// empty value rather than failing.
         /// </summary>
         public override string ToString()  {
             StringBuilder sb = new StringBuilder();
             sb.Append("class ObjectBundle {\n");
             // Lists are appended as objects, so this line shows the list type's own ToString, not
             // the items in it.
-            sb.Append("  LockKeyIDs: ").Append((object)this.LockKeyIDs).Append("\n");
-            sb.Append("  Controller: ").Append((object)this.Controller).Append("\n");
-            sb.Append("  IoInterface: ").Append((object)this.IoInterface).Append("\n");
-            sb.Append("  DveVol: ").Append((object)this.DveVol).Append("\n");
-            sb.Append("  SnmpBundle: ").Append((object)this.SnmpBundle).Append("\n");
-            sb.Append("  FreeExtent: ").Append((object)this.FreeExtent).Append("\n");
-            sb.Append("  ConfigGeneration: ").Append((object)this.ConfigGeneration).Append("\n");
-            sb.Append("  ApplicationAwarenessBundle: ").Append((object)this.ApplicationAwarenessBundle).Append("\n");
-            sb.Append("  NetworkInterface: ").Append((object)this.NetworkInterface).Append("\n");
-            sb.Append("  HighLevelVolBundle: ").Append((object)this.HighLevelVolBundle).Append("\n");
-            sb.Append("  FlashCacheBundle: ").Append((object)this.FlashCacheBundle).Append("\n");
-            sb.Append("  GhostVolBundle: ").Append((object)this.GhostVolBundle).Append("\n");
-            sb.Append("  Schedule: ").Append((object)this.Schedule).Append("\n");
-            sb.Append("  IoInterfaceHicMap: ").Append((object)this.IoInterfaceHicMap).Append("\n");
-            sb.Append("  VolumeGroup: ").Append((object)this.VolumeGroup).Append("\n");
-            sb.Append("  Volume: ").Append((object)this.Volume).Append("\n");
-            sb.Append("  ComponentBundle: ").Append((object)this.ComponentBundle).Append("\n");
-            sb.Append("  ConsistencyGroupBundle: ").Append((object)this.ConsistencyGroupBundle).Append("\n");
-            sb.Append("  RemoteArray: ").Append((object)this.RemoteArray).Append("\n");
-            sb.Append("  StoragePoolBundle: ").Append((object)this.StoragePoolBundle).Append("\n");
-            sb.Append("  Drive: ").Append((object)this.Drive).Append("\n");
-            sb.Append("  Interposer: ").Append((object)this.Interposer).Append("\n");
-            sb.Append("  Sa: ").Append((object)this.Sa).Append("\n");
-            sb.Append("  Tray: ").Append((object)this.Tray).Append("\n");
+            sb.Append("  LockKeyIDs: ").Append(this.LockKeyIDs).Append("\n");
+            sb.Append("  Controller: ").Append(this.Controller).Append("\n");
+            sb.Append("  IoInterface: ").Append(this.IoInterface).Append("\n");
+            sb.Append("  DveVol: ").Append(this.DveVol).Append("\n");
+            sb.Append("  SnmpBundle: ").Append(this.SnmpBundle).Append("\n");
+            sb.Append("  FreeExtent: ").Append(this.FreeExtent).Append("\n");
+            sb.Append("  ConfigGeneration: ").Append(this.ConfigGeneration).Append("\n");
+            sb.Append("  ApplicationAwarenessBundle: ").Append(this.ApplicationAwarenessBundle).Append("\n");
+            sb.Append("  NetworkInterface: ").Append(this.NetworkInterface).Append("\n");
+            sb.Append("  HighLevelVolBundle: ").Append(this.HighLevelVolBundle).Append("\n");
+            sb.Append("  FlashCacheBundle: ").Append(this.FlashCacheBundle).Append("\n");
+            sb.Append("  GhostVolBundle: ").Append(this.GhostVolBundle).Append("\n");
+            sb.Append("  Schedule: ").Append(this.Schedule).Append("\n");
+            sb.Append("  IoInterfaceHicMap: ").Append(this.IoInterfaceHicMap).Append("\n");
+            sb.Append("  VolumeGroup: ").Append(this.VolumeGroup).Append("\n");
+            sb.Append("  Volume: ").Append(this.Volume).Append("\n");
+            sb.Append("  ComponentBundle: ").Append(this.ComponentBundle).Append("\n");
+            sb.Append("  ConsistencyGroupBundle: ").Append(this.ConsistencyGroupBundle).Append("\n");
+            sb.Append("  RemoteArray: ").Append(this.RemoteArray).Append("\n");
+            sb.Append("  StoragePoolBundle: ").Append(this.StoragePoolBundle).Append("\n");
+            sb.Append("  Drive: ").Append(this.Drive).Append("\n");
+            sb.Append("  Interposer: ").Append(this.Interposer).Append("\n");
+            sb.Append("  Sa: ").Append(this.Sa).Append("\n");
+            sb.Append("  Tray: ").Append(this.Tray).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

@@ -61,12 +61,12 @@ namespace  GaldaLor.PowerShell.TO {
         public override string ToString()  {
             StringBuilder sb = new StringBuilder();
             sb.Append("class ObjectGraphChangeEvent {\n");
-            sb.Append("  EventNumber: ").Append((object)this.EventNumber).Append("\n");
+            sb.Append("  EventNumber: ").Append(this.EventNumber).Append("\n");
             sb.Append("  Timestamp: ").Append(this.Timestamp).Append("\n");
             sb.Append("  EventType: ").Append(this.EventType).Append("\n");
             sb.Append("  StorageSystemId: ").Append(this.StorageSystemId).Append("\n");
-            sb.Append("  CurrentConfigGen: ").Append((object)this.CurrentConfigGen).Append("\n");
-            sb.Append("  PreviousConfigGen: ").Append((object)this.PreviousConfigGen).Append("\n");
+            sb.Append("  CurrentConfigGen: ").Append(this.CurrentConfigGen).Append("\n");
+            sb.Append("  PreviousConfigGen: ").Append(this.PreviousConfigGen).Append("\n");
             sb.Append("  SystemWWN: ").Append(this.SystemWWN).Append("\n");
             sb.Append("}\n");
             return sb.ToString();

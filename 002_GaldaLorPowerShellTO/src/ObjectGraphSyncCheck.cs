@@ -52,11 +52,11 @@ namespace  GaldaLor.PowerShell.TO {
             StringBuilder sb = new StringBuilder();
             sb.Append("class ObjectGraphSyncCheck {\n");
             sb.Append("  SeverityLevel: ").Append(this.SeverityLevel).Append("\n");
-            sb.Append("  NvsramMatch: ").Append((object)this.NvsramMatch).Append("\n");
-            sb.Append("  Successful: ").Append((object)this.Successful).Append("\n");
+            sb.Append("  NvsramMatch: ").Append(this.NvsramMatch).Append("\n");
+            sb.Append("  Successful: ").Append(this.Successful).Append("\n");
             sb.Append("  Result: ").Append(this.Result).Append("\n");
             sb.Append("  Type: ").Append(this.Type).Append("\n");
-            sb.Append("  CfwMatch: ").Append((object)this.CfwMatch).Append("\n");
+            sb.Append("  CfwMatch: ").Append(this.CfwMatch).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

@@ -45,7 +45,7 @@ namespace  GaldaLor.PowerShell.TO {
             sb.Append("  RefType: ").Append(this.RefType).Append("\n");
             sb.Append("  ControllerRef: ").Append(this.ControllerRef).Append("\n");
             sb.Append("  SymbolRef: ").Append(this.SymbolRef).Append("\n");
-            sb.Append("  TypedReference: ").Append((object)this.TypedReference).Append("\n");
+            sb.Append("  TypedReference: ").Append(this.TypedReference).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

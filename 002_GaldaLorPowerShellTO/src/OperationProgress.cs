@@ -44,8 +44,8 @@ namespace  GaldaLor.PowerShell.TO {
             sb.Append("class OperationProgress {\n");
             sb.Append("  VolumeRef: ").Append(this.VolumeRef).Append("\n");
             sb.Append("  CurrentAction: ").Append(this.CurrentAction).Append("\n");
-            sb.Append("  ProgressPercentage: ").Append((object)this.ProgressPercentage).Append("\n");
-            sb.Append("  EstimatedTimeToCompletion: ").Append((object)this.EstimatedTimeToCompletion).Append("\n");
+            sb.Append("  ProgressPercentage: ").Append(this.ProgressPercentage).Append("\n");
+            sb.Append("  EstimatedTimeToCompletion: ").Append(this.EstimatedTimeToCompletion).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

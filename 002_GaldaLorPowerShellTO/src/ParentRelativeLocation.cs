@@ -32,7 +32,7 @@ namespace  GaldaLor.PowerShell.TO {
             StringBuilder sb = new StringBuilder();
             sb.Append("class ParentRelativeLocation {\n");
             sb.Append("  ComponentType: ").Append(this.ComponentType).Append("\n");
-            sb.Append("  RelativePosition: ").Append((object)this.RelativePosition).Append("\n");
+            sb.Append("  RelativePosition: ").Append(this.RelativePosition).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

@@ -38,7 +38,7 @@ namespace  GaldaLor.PowerShell.TO {
             sb.Append("class PasswordSetRequest {\n");
             sb.Append("  NewPassword: ").Append(this.NewPassword == null ? null : "********").Append("\n");
             sb.Append("  CurrentAdminPassword: ").Append(this.CurrentAdminPassword == null ? null : "********").Append("\n");
-            sb.Append("  AdminPassword: ").Append((object)this.AdminPassword).Append("\n");
+            sb.Append("  AdminPassword: ").Append(this.AdminPassword).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

@@ -52,7 +52,7 @@ namespace  GaldaLor.PowerShell.TO {
         public override string ToString()  {
             StringBuilder sb = new StringBuilder();
             sb.Append("class PasswordStatusEvent {\n");
-            sb.Append("  EventNumber: ").Append((object)this.EventNumber).Append("\n");
+            sb.Append("  EventNumber: ").Append(this.EventNumber).Append("\n");
             sb.Append("  Timestamp: ").Append(this.Timestamp).Append("\n");
             sb.Append("  EventType: ").Append(this.EventType).Append("\n");
             sb.Append("  CurrentStatus: ").Append(this.CurrentStatus).Append("\n");

@@ -31,8 +31,8 @@ namespace  GaldaLor.PowerShell.TO {
         public override string ToString()  {
             StringBuilder sb = new StringBuilder();
             sb.Append("class PasswordStatusResponse {\n");
-            sb.Append("  ReadOnlyPasswordSet: ").Append((object)this.ReadOnlyPasswordSet).Append("\n");
-            sb.Append("  AdminPasswordSet: ").Append((object)this.AdminPasswordSet).Append("\n");
+            sb.Append("  ReadOnlyPasswordSet: ").Append(this.ReadOnlyPasswordSet).Append("\n");
+            sb.Append("  AdminPasswordSet: ").Append(this.AdminPasswordSet).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

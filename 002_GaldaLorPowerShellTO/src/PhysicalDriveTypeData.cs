@@ -31,7 +31,7 @@ namespace  GaldaLor.PowerShell.TO {
         public override string ToString()  {
             StringBuilder sb = new StringBuilder();
             sb.Append("class PhysicalDriveTypeData {\n");
-            sb.Append("  SataDriveAttributes: ").Append((object)this.SataDriveAttributes).Append("\n");
+            sb.Append("  SataDriveAttributes: ").Append(this.SataDriveAttributes).Append("\n");
             sb.Append("  PhyDriveType: ").Append(this.PhyDriveType).Append("\n");
             sb.Append("}\n");
             return sb.ToString();

@@ -35,9 +35,9 @@ namespace  GaldaLor.PowerShell.TO {
         public override string ToString()  {
             StringBuilder sb = new StringBuilder();
             sb.Append("class PhysicalInterfaceTypeData {\n");
-            sb.Append("  InfinibandData: ").Append((object)this.InfinibandData).Append("\n");
+            sb.Append("  InfinibandData: ").Append(this.InfinibandData).Append("\n");
             sb.Append("  Type: ").Append(this.Type).Append("\n");
-            sb.Append("  EthernetData: ").Append((object)this.EthernetData).Append("\n");
+            sb.Append("  EthernetData: ").Append(this.EthernetData).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }

@@ -72,7 +72,7 @@ namespace Galdalor.Elleria.PowerShell
             ConcatVolumeExpansionRequest ConcatVolumeExpansionRequestValue = new ConcatVolumeExpansionRequest(ExpansionCandidate, RepositoryRef);
             // The body is serialized before the call because ExecuteApi takes it as a string with
             // the JSON content type.
-            string requestBody = (string)Serialize(ConcatVolumeExpansionRequestValue);
+            string requestBody = Serialize(ConcatVolumeExpansionRequestValue);
             string results = "";
             results = ExecuteApi(functionName, $"v2/storage-systems/{SystemId}/repositories/concat/{Id}/expand", "POST", "application/json", "application/json", mode, requestBody, ResponeValueMeanings);
             // The response is read as a single volume, not a list, because the expand call returns

@@ -342,7 +342,7 @@ namespace Galdalor.Santricity.RestClient {
                 }
                 finally {
                     if (requestStream != null) {
-                        ((IDisposable)requestStream).Dispose();
+                        requestStream.Dispose();
                     }
                 }
             }

@@ -16,7 +16,7 @@ namespace GaldaLor.PowerShell.TO {
         /// Gets or Sets TargetUsableCapacity
         /// </summary>
         [DataMember(Name="targetUsableCapacity", EmitDefaultValue=false)]
-        public int? TargetUsableCapacity { get; set; }
+        public long? TargetUsableCapacity { get; set; }
 
         /// <summary>
         /// Gets or Sets RaidLevel
@@ -81,7 +81,7 @@ namespace GaldaLor.PowerShell.TO {
         /// <summary>
         /// Initializes a new instance of the <see cref="DriveSelectionRequest" /> class with all values.
         /// </summary>
-        public DriveSelectionRequest(int? targetUsableCapacity, string raidLevel, long? driveCapacityMin, string sizeUnit, bool? protectionInformationCapable, string interfaceType, List<int?> selectedSpindleSpeeds, int? driveCount, string driveType, bool? fdeCapableOnly) {
+        public DriveSelectionRequest(long? targetUsableCapacity, string raidLevel, long? driveCapacityMin, string sizeUnit, bool? protectionInformationCapable, string interfaceType, List<int?> selectedSpindleSpeeds, int? driveCount, string driveType, bool? fdeCapableOnly) {
           // The constructor stores each argument as given, with no validation or defaulting. A
           // null argument leaves that field absent on the wire.
           TargetUsableCapacity = targetUsableCapacity;

@@ -13,12 +13,12 @@ namespace Galdalor.Santricity.PowerShell
     {
         /// <summary>Total minimum usable capacity of the volume group or pool proposal that is constructed from the disk list</summary>
         [Parameter(Mandatory = false)]
-        public int? TargetUsableCapacity
+        public long? TargetUsableCapacity
         {
             get { return targetUsableCapacity; }
             set { targetUsableCapacity = value; }
         }
-        private int? targetUsableCapacity;
+        private long? targetUsableCapacity;
 
         
         /// <summary>The RAID level of the volume proposal that is constructed from the disk list</summary>

@@ -32,8 +32,8 @@ namespace Galdalor.Tests
             Assert.Equal(Drive, (string)inventory.Drives[0].Id);
             Assert.Equal(Controller, (string)service.Run("Get-NeHardwareInventoryConnections -Credential $embedded -SystemId 1").First.SasConnections[0].AttachedController.Id);
             Assert.Equal(Drive, (string)service.Run("Update-NeDrive -Credential $embedded -SystemId 1 -DriveCount 1 -RaidLevel raid1").First.Id);
-            var selection = service.Run("Update-NeDrive -Credential $embedded -SystemId 1 -DriveCount 1 -TargetUsableCapacity 4000000000 -Verbose 4>&1").Output;
-            Assert.Contains(selection, o => o.BaseObject is VerboseRecord v && v.Message.Contains("\"targetUsableCapacity\":4000000000"));
+            var selection = service.Run("Update-NeDrive -Credential $embedded -SystemId 1 -DriveCount 1 -TargetUsableCapacity 4000000000 -Verbose 4>&1").First;
+            Assert.Contains("\"targetUsableCapacity\":4000000000", (string)selection.Message);
 
             var identify = service.Run($"Update-NeIdentify -Credential $embedded -SystemId 1 -Drives {Drive} -Channels 1,2 -Verbose 4>&1").First;
             Assert.Contains($"Request Object: {{\"drives\":[\"{Drive}\"],\"channels\":[1,2]}}", (string)identify.Message);
